@@ -1,6 +1,5 @@
 using QuaneRen.Globals;
 
-using QuaneRen.MP2003.Globals.DataModules;
 
 
 

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.ComponentModel;
 using System.Drawing;
-using DBManager;
 using QuaneRen.Globals.Units;
 
 namespace QuaneRen.MP2003.CashDesk.Globals.Forms

@@ -1,7 +1,5 @@
 using QuaneRen.Globals;
 
-using QuaneRen.MP2003.Globals.DataModules;
-using DataBaseManager;
 
 
 namespace QuaneRen.MP2003.CashDesk.Globals.OnlineArticleServices

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
-using QuaneRen.Globals.Ntv;
 using QuaneRen.Globals.Units;
-using QuaneRen.Globals.Misc;
 
 namespace QuaneRen.MP2003.CashDesk.Globals.OnlineArticleServices
 {
