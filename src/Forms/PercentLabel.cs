@@ -143,6 +143,11 @@ namespace QuaneRen.MP2003.CashDesk.Globals.Forms
 				PercentText += symbol.ToString();
 				return;
 			}
+			if(symbol == ',' || symbol == '.')
+			{
+				PercentText += System.Threading.Thread.CurrentThread.CurrentCulture.NumberFormat.NumberDecimalSeparator;
+				return;
+			}
 
 			Keys key = (Keys)symbol;
 			switch(key)

@@ -124,18 +124,12 @@ namespace QuaneRen.MP2003.CashDesk.Globals.Forms
 
         public virtual void AddSymbol(char symbol)
         {
-            // A MaxLenght of 0 or below means no limit; once full, even Backspace and Escape are
-            // ignored.
-            if (this.MaxLenght > 0 && this.Text.Length >= this.MaxLenght)
-            {
-                return;
-            }
-
             // Printable characters are handled here; in numeric mode the others are dropped
-            // without a sound.
+            // without a sound. A MaxLenght of 0 or below means no limit; once full, only
+            // Backspace and Escape still work.
             if (!char.IsControl(symbol))
             {
-                if (!isNumeric || char.IsNumber(symbol))
+                if ((!isNumeric || char.IsNumber(symbol)) && (this.MaxLenght <= 0 || this.Text.Length < this.MaxLenght))
                 {
                     this.Text += symbol.ToString();
                 }
