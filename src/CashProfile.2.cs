@@ -3,7 +3,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using QuaneRen.MP2003.CashDesk.Globals.CashProfileDataSetTableAdapters;
 using QuaneRen.MP2003.Globals.CashDesk;
 
 #endregion

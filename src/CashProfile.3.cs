@@ -1,10 +1,5 @@
 using System.Windows.Forms;
 using QuaneRen.MP2003.Globals.CashDesk;
-using QuaneRen.MP2003.Common;
-using actTBLServerInfo = MP2005.MetaData.TableClasses.TableInfo.actTblXmlSection;
-using QuaneRen.MP2003.Common.CashDesk;
-using QuaneRen.MP2003.Globals;
-using QuaneRen.MP2003.Globals.AppSpecific;
 
 namespace QuaneRen.MP2003.CashDesk.Globals
 {

@@ -7,20 +7,14 @@ using System.Collections.Generic;
 using System.Resources;
 using System.Windows.Forms;
 
-using QuaneRen.LogManager;
 using QuaneRen.Devices;
 using QuaneRen.Devices.Drivers;
 using QuaneRen.Globals;
 
-using DriversConst=QuaneRen.DBManager.Const;
 
-using QuaneRen.MP2003.CashDesk.Globals.Devices;
 using QuaneRen.MP2003.CashDesk.Globals.Exceptions;
-using Const=QuaneRen.MP2003.CashDesk.Globals.Devices.Const;
 using System.IO;
 using QuaneRen.MP2003.Globals.CashDesk;
-using QuaneRen.Globals.Options;
-using QuaneRen.Globals.Options.Fonts;
 
 namespace QuaneRen.MP2003.CashDesk.Globals
 {

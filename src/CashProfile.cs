@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Security.Cryptography;
 using System.Text;
-using QuaneRen.Garanteka;
 using QuaneRen.Globals;
 using QuaneRen.Globals.Units;
 using QuaneRen.MP2003.DataProviders;
@@ -13,7 +12,6 @@ using QuaneRen.MP2003;
 using QuaneRen.MP2003.CashDesk.Globals.Exceptions;
 using QuaneRen.MP2003.Globals;
 using QuaneRen.MP2003.Globals.CashDesk;
-using Const=QuaneRen.MP2003.Globals.Const;
 using QuaneRen.Devices.Printers;
 using QuaneRen.Devices;
 

@@ -1,8 +1,6 @@
 using System.Collections;
 
-using QuaneRen.MP2005.Globals;
 
-using QuaneRen.MP2003.CashDesk.Globals.Config;
 
 namespace QuaneRen.MP2003.CashDesk.Globals
 {
