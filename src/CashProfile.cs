@@ -457,9 +457,8 @@ namespace QuaneRen.MP2003.CashDesk.Globals
 		/// <param name="ignoreSarea">Флаг - игнорировать участок</param>
 		public void LoadSettings(IMPDataBase dataBase, int localProfileId, bool ignoreSarea)
 		{
-            // The ignoreSarea argument is not passed on: this overload always loads with the sales
-            // area taken into account and with halls loaded.
-            LoadSettings(dataBase, null, localProfileId, false, true);
+            // Halls are loaded unless the sales area is ignored.
+            LoadSettings(dataBase, null, localProfileId, ignoreSarea, true);
 		}
 		/// <summary>
 		/// Загрузка настроек локального и удалённого профиля.
@@ -517,7 +516,7 @@ namespace QuaneRen.MP2003.CashDesk.Globals
 			catch(MPException ex)
 			{
 				Log.Write(ex, this);
-				throw new MPProfileException(CashDeskGlobalsStings.GetString(1001), ex, MPProfileException.ProfileExceptionType.LoadLocalProfile);
+				throw new MPProfileException(CashDeskGlobalsStings.GetString(1002), ex, MPProfileException.ProfileExceptionType.SaveLocalProfile);
 			}
 		}
 
@@ -880,6 +879,8 @@ namespace QuaneRen.MP2003.CashDesk.Globals
 					{
 						this.currentProfile = I_Profile;
 						I_Profile.ISACTIVE = (short)1;
+						this.devices = new DevicesProfile(this.profileData, I_Profile.LOCALCASHPROFILEID);
+						this.subsystems = new SubsystemsProfile(this.profileData, I_Profile.LOCALCASHPROFILEID, this);
 					}
 					else
 					{

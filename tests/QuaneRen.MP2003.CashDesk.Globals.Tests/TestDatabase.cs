@@ -37,6 +37,20 @@ namespace QuaneRen.MP2003.CashDesk.Globals.Tests
             return this;
         }
 
+        /// <summary>
+        /// Changes one value of a row already added; null makes it a null value.
+        /// </summary>
+        public TestDatabase Set(string table, int row, string column, object value)
+        {
+            DataTable target = data.Tables[table];
+            if (!target.Columns.Contains(column))
+            {
+                target.Columns.Add(column, value.GetType());
+            }
+            target.Rows[row][column] = value ?? DBNull.Value;
+            return this;
+        }
+
         public TestDatabase Remove(string table)
         {
             data.Tables.Remove(table);
