@@ -26,6 +26,8 @@ namespace QuaneRen.MP2003.CashDesk.Globals
                 this.bPvgTable = bPvgTable;
                 this.cashProfileId = cashProfileId;
                 this.sareaRow = sareaRow;
+                _currencyPer10.Clear();
+                _currencyPer100.Clear();
                 string gtin = GetStringParameter(CashSPvg.GlobalTradeItemNumber);
                 string batch = GetStringParameter(CashSPvg.BatchNumber);
                 string serialNumber = GetStringParameter(CashSPvg.SerialNumber);
