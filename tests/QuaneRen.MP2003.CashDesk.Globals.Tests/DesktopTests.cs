@@ -64,42 +64,47 @@ namespace QuaneRen.MP2003.CashDesk.Globals.Tests
             return dir;
         }
 
-        private static T WithPath<T>(string dir, Func<T> action)
+        private static T WithPath<T>(string dir, Func<string, T> action)
         {
             string path = Environment.GetEnvironmentVariable("PATH");
             Environment.SetEnvironmentVariable("PATH", dir + Path.PathSeparator + path);
-            try { return action(); }
+            try { return action(dir); }
             finally { Environment.SetEnvironmentVariable("PATH", path); }
         }
 
+        /// <summary>
+        /// SetLanguage does not wait for the program, so this waits for its recorded line.
+        /// </summary>
         private static string WaitForArgs(string dir)
         {
             string file = Path.Combine(dir, "args");
-            for (int i = 0; i < 100 && !File.Exists(file); i++)
-                Thread.Sleep(50);
-            return File.ReadAllText(file).Trim();
+            string text = "";
+            for (int i = 0; i < 200 && !text.EndsWith("\n"); i++)
+            {
+                Thread.Sleep(25);
+                text = File.Exists(file) ? File.ReadAllText(file) : "";
+            }
+            return text.Trim();
         }
 
         [Fact]
         public void SetLanguageSwitchesTheLayoutWithTheChosenOneFirst()
         {
-            string dir = FakeSetxkbmap("us");
-            WithPath(dir, () => { LocalCompManagment.SetLanguage(Language.Russian); return 0; });
+            string args = WithPath(FakeSetxkbmap("us"), dir => { LocalCompManagment.SetLanguage(Language.Russian); return WaitForArgs(dir); });
             Assert.Equal(Language.Russian, LocalCompManagment.CurrentLanguage);
             Assert.Equal("RU", LocalCompManagment.CurrentLanguageName);
-            Assert.Equal("-layout ru,us", WaitForArgs(dir));
+            Assert.Equal("-layout ru,us", args);
 
-            dir = FakeSetxkbmap("us");
-            WithPath(dir, () => { LocalCompManagment.SetLanguage(Language.English); return 0; });
+            args = WithPath(FakeSetxkbmap("us"), dir => { LocalCompManagment.SetLanguage(Language.English); return WaitForArgs(dir); });
             Assert.Equal("US", LocalCompManagment.CurrentLanguageName);
-            Assert.Equal("-layout us,ru", WaitForArgs(dir));
+            Assert.Equal("-layout us,ru", args);
         }
 
         [Fact]
         public void StartLanguageIsReadFromTheLayoutLine()
         {
-            Assert.Equal(Language.Russian, WithPath(FakeSetxkbmap("ru,us"), LocalCompManagment.GetCurrentStartLanguage));
-            Assert.Equal(Language.English, WithPath(FakeSetxkbmap("us,ru"), LocalCompManagment.GetCurrentStartLanguage));
+            Assert.Equal(Language.Russian, WithPath(FakeSetxkbmap("ru,us"), dir => LocalCompManagment.GetCurrentStartLanguage()));
+            Assert.Equal(Language.English, WithPath(FakeSetxkbmap("us,ru"), dir => LocalCompManagment.GetCurrentStartLanguage()));
 
             string path = Environment.GetEnvironmentVariable("PATH");
             Environment.SetEnvironmentVariable("PATH", TempDir());
