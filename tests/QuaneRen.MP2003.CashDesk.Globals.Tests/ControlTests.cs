@@ -10,8 +10,8 @@ namespace QuaneRen.MP2003.CashDesk.Globals.Tests
         private class WatchedButton : FlatButton
         {
             public string Look { get { return state.ToString(); } }
-            public void Enter() { OnMouseEnter(EventArgs.Empty); }
-            public void Leave() { OnMouseLeave(EventArgs.Empty); }
+            public void MouseIn() { OnMouseEnter(EventArgs.Empty); }
+            public void MouseOut() { OnMouseLeave(EventArgs.Empty); }
             public void Down(MouseButtons button) { OnMouseDown(new MouseEventArgs(button, 1, 1, 1, 0)); }
             public void Up(MouseButtons button) { OnMouseUp(new MouseEventArgs(button, 1, 1, 1, 0)); }
         }
@@ -71,7 +71,7 @@ namespace QuaneRen.MP2003.CashDesk.Globals.Tests
                 form.Controls.Add(button);
                 form.Show();
 
-                button.Enter();
+                button.MouseIn();
                 Assert.Equal("MouseOver", button.Look);
                 button.Down(MouseButtons.Right);
                 Assert.Equal("MouseOver", button.Look);
@@ -81,11 +81,11 @@ namespace QuaneRen.MP2003.CashDesk.Globals.Tests
                 Assert.Equal("MouseDown", button.Look);
                 button.Up(MouseButtons.Left);
                 Assert.Equal("Normal", button.Look);
-                button.Enter();
-                button.Leave();
+                button.MouseIn();
+                button.MouseOut();
                 Assert.Equal("Normal", button.Look);
 
-                button.Enter();
+                button.MouseIn();
                 button.Visible = false;
                 Assert.Equal("Normal", button.Look);
             }

@@ -37,18 +37,6 @@ namespace QuaneRen.MP2003.CashDesk.Globals.Tests
             return profile;
         }
 
-        private static TestDatabase WithOtherProfileDevice()
-        {
-            return TestDatabase.Sample()
-                .Row("LOCALCASHPROFILE", "LOCALCASHPROFILEID", 2, "LOCALCASHPROFILENAME", "Spare", "CASHDESKID", 8,
-                    "CASHDESKNAME", "Desk 8", "DATASERVERNAME", "", "TRAININGMODE", (short)0, "SAREAID", 3,
-                    "GUINAME", "-1", "SHOTDOWNCOMP", (short)0, "ISACTIVE", (short)0, "ASEXPLORER", (short)1)
-                .Row("LOCALCASHDEVICE", "LOCALCASHDEVICEID", 3, "LOCALCASHPROFILEID", 2, "DEVICENAME", "Terminal", "DEVICETYPE", "BankTerminal",
-                    "PORTTYPE", "COM", "PORTNUMBER", 2, "PORTADDRESS", "")
-                .Row("LOCALCASHDEVICE", "LOCALCASHDEVICEID", 4, "LOCALCASHPROFILEID", 1, "DEVICENAME", "Office printer", "DEVICETYPE", "WinPrinter",
-                    "PORTTYPE", "WinPrinter", "PORTNUMBER", 0, "PORTADDRESS", "");
-        }
-
         [Fact]
         public void DevicesAreAddedEditedAndSaved()
         {
@@ -84,7 +72,10 @@ namespace QuaneRen.MP2003.CashDesk.Globals.Tests
         [Fact]
         public void DevicesOfThisProfileOnly()
         {
-            CashProfile profile = Load(WithOtherProfileDevice(), TestDatabase.NewFile());
+            CashProfile profile = TestDatabase.WithSpareProfile()
+                .Row("LOCALCASHDEVICE", "LOCALCASHDEVICEID", 4, "LOCALCASHPROFILEID", 1, "DEVICENAME", "Office printer", "DEVICETYPE", "WinPrinter",
+                    "PORTTYPE", "WinPrinter", "PORTNUMBER", 0, "PORTADDRESS", "")
+                .Load();
             CashProfile.DevicesProfile devices = profile.Devices;
             Assert.Equal(new[] { "Scale", "Display" }, devices.Devices.Select(d => d.DeviceName));
             Assert.Equal(DeviceType.WinPrinter, devices[4].DeviceType);
@@ -110,7 +101,7 @@ namespace QuaneRen.MP2003.CashDesk.Globals.Tests
                 .Row("LOCALCASHDEVICEPARAM", "LOCALCASHDEVICEID", 1, "LOCALCASHDEVICEPARAMKEY", 3, "LOCALCASHDEVICEPARAMVALUE", "abc")
                 .Row("LOCALCASHDEVICEPARAM", "LOCALCASHDEVICEID", 1, "LOCALCASHDEVICEPARAMKEY", 4, "LOCALCASHDEVICEPARAMVALUE", "500")
                 .Row("LOCALCASHDEVICEPARAM", "LOCALCASHDEVICEID", 1, "LOCALCASHDEVICEPARAMKEY", 5);
-            CashProfile.DevicesProfile devices = Load(data, TestDatabase.NewFile()).Devices;
+            CashProfile.DevicesProfile devices = data.Load().Devices;
             Parameter[] defaults =
             {
                 new Parameter(1, "", 0, 100, "default"), new IntParameter(2, 0, 100, 7), new IntParameter(3, 0, 100, 7),
@@ -133,7 +124,7 @@ namespace QuaneRen.MP2003.CashDesk.Globals.Tests
         [Fact]
         public void UnknownPortTypeStopsTheDeviceList()
         {
-            CashProfile profile = Load(TestDatabase.Sample().Set("LOCALCASHDEVICE", 0, "PORTTYPE", "USB"), TestDatabase.NewFile());
+            CashProfile profile = TestDatabase.Sample().Set("LOCALCASHDEVICE", 0, "PORTTYPE", "USB").Load();
             Assert.Throws<ArgumentException>(() => profile.Devices.Devices);
         }
 
@@ -185,7 +176,7 @@ namespace QuaneRen.MP2003.CashDesk.Globals.Tests
         [Fact]
         public void ReportPrinterIsParameterOneOfTheFirstReportDevice()
         {
-            CashProfile profile = Load(TestDatabase.Sample(), TestDatabase.NewFile());
+            CashProfile profile = TestDatabase.Sample().Load();
             Assert.Equal("", profile.Subsystems.ReportPrinter);
             profile.Subsystems.AddDevice(1, Const.Subsystems.ReportPrinter);
             Assert.Equal("9600", profile.Subsystems.ReportPrinter);
@@ -208,7 +199,7 @@ namespace QuaneRen.MP2003.CashDesk.Globals.Tests
                 .Row("PLACE", "PLACEID", 3, "HALLID", 2, "PLACENAME", "Bench", "PLACESIZEX", 5, "PLACESIZEY", 6, "PLACEX", 7,
                     "PLACEY", 8, "PLACEFONTSIZE", 9, "PLACEVIEWTYPE", 2, "DELFLAG", 0, "PLACEFONTCOLOR", Color.Red.ToArgb(),
                     "PLACEFONTBACKCOLOR", Color.Blue.ToArgb(), "PLACECOLOR", Color.Green.ToArgb(), "PLACEPICTURE", Png(5, 5));
-            CashProfile.HallManager halls = Load(data, TestDatabase.NewFile()).HallProfile;
+            CashProfile.HallManager halls = data.Load().HallProfile;
 
             Assert.Equal(new[] { "Terrace", "3-Bar" }, halls.Halls.Select(h => h.FullName));
             Assert.Null(halls.GetHall(3));

@@ -15,13 +15,6 @@ namespace QuaneRen.MP2003.CashDesk.Globals.Tests
             FileSettings.SettingsPath = "";
         }
 
-        private static CashProfile Loaded()
-        {
-            CashProfile profile = new CashProfile();
-            profile.LoadSettings(TestDatabase.Sample().Write(TestDatabase.NewFile()));
-            return profile;
-        }
-
         private static string Short(Keys key)
         {
             return new CashProfile.FastKey(0, key, null, null).ShortDescription;
@@ -35,7 +28,7 @@ namespace QuaneRen.MP2003.CashDesk.Globals.Tests
             Assert.Equal(Keys.D1, defaults[FastKeys.GiftCardMoveD1].Key);
             Assert.Null(defaults[FastKeys.CDPosDialMinus]);
 
-            CashProfile.CashFastKey keys = Loaded().CashFastKeys;
+            CashProfile.CashFastKey keys = TestDatabase.Sample().Load().CashFastKeys;
             CashProfile.FastKey stored = keys[FastKeys.SalesMenuSalesOrderCreate];
             Assert.Equal(Keys.F2 | Keys.Control, stored.Key);
             Assert.Equal("Ctrl+F2", stored.ShortDescription);
@@ -92,7 +85,7 @@ namespace QuaneRen.MP2003.CashDesk.Globals.Tests
             }
             Assert.Equal(Color.Yellow, defaults[UserColors.InfoSelect]);
 
-            CashProfile.CashColor colors = Loaded().Colors;
+            CashProfile.CashColor colors = TestDatabase.Sample().Load().Colors;
             Assert.Equal(Color.FromArgb(255, 255, 165, 0), colors[UserColors.InfoSelect]);
             Assert.Equal(Color.Black, colors[UserColors.InfoSelectText]);
         }

@@ -55,12 +55,10 @@ namespace QuaneRen.MP2003.CashDesk.Globals.Tests
         public void DirectReceiptPrintingCutsTheFraction()
         {
             FileSettings.SettingsPath = "";
-            CashProfile profile = new CashProfile();
-            profile.LoadSettings(TestDatabase.Sample()
+            CashProfile.SetProfile(TestDatabase.Sample()
                 .Row("CASHPROFILEPVG", "CASHPROFILEPVGKEY", (int)CashPvg.DirectReceiptPrinting_OutInt, "CASHPROFILEID", 10, "CASHPROFILEPVGVALUE", 1, "DELFLAG", 0)
                 .Row("CASHPROFILEPVG", "CASHPROFILEPVGKEY", 183, "CASHPROFILEID", 10, "CASHPROFILEPVGVALUE", 100, "DELFLAG", 0)
-                .Write(TestDatabase.NewFile()));
-            CashProfile.SetProfile(profile);
+                .Load());
             try
             {
                 Assert.Equal(100u, Money.RoundSumma);

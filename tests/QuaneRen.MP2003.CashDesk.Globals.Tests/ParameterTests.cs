@@ -20,13 +20,6 @@ namespace QuaneRen.MP2003.CashDesk.Globals.Tests
             FileSettings.SettingsPath = "";
         }
 
-        private static CashProfile.CashParameters Load(TestDatabase data)
-        {
-            CashProfile profile = new CashProfile();
-            profile.LoadSettings(data.Write(TestDatabase.NewFile()));
-            return profile.Parameters;
-        }
-
         private static TestDatabase Int(TestDatabase data, int key, int value)
         {
             return data.Row("CASHPROFILEPVG", "CASHPROFILEPVGKEY", key, "CASHPROFILEID", 10, "CASHPROFILEPVGVALUE", value, "DELFLAG", 0);
@@ -52,7 +45,7 @@ namespace QuaneRen.MP2003.CashDesk.Globals.Tests
             Int(data, (int)CashPvg.ExtGrpId, 8);
             Text(data, (int)CashSPvg.BarCodePrefix, "");
             Blob(data, (int)CashBPvg.AdditionalPrintInfoMask, png.ToArray());
-            CashProfile.CashParameters parameters = Load(data);
+            CashProfile.CashParameters parameters = data.Load().Parameters;
 
             Assert.True(parameters[CashPvg.PostEndCount]);
             Assert.False(parameters[CashPvg.Slot]);
@@ -78,7 +71,7 @@ namespace QuaneRen.MP2003.CashDesk.Globals.Tests
             Assert.Null(unloaded.GetNumberParameter(CashPvg.Slot));
             Assert.Null(unloaded.RestBonusPaymentFormMask);
 
-            CashProfile.CashParameters noRows = Load(TestDatabase.Sample().Remove("CASHPROFILEPVG").Remove("CASHPROFILESPVG"));
+            CashProfile.CashParameters noRows = TestDatabase.Sample().Remove("CASHPROFILEPVG").Remove("CASHPROFILESPVG").Load().Parameters;
             Assert.Equal(3, noRows.FindArtSymbol);
             Assert.Equal(2, noRows.SlotCount);
             Assert.Equal(1, noRows.NullRecCount);
@@ -96,7 +89,7 @@ namespace QuaneRen.MP2003.CashDesk.Globals.Tests
             Int(data, (int)CashPvg.NumOfBonusPurchesToPayForCheckMax, 15);
             Text(data, 29, "port");
             Text(data, (int)CashSPvg.DiscountMaskPrefix, "3");
-            CashProfile.CashParameters stored = Load(data);
+            CashProfile.CashParameters stored = data.Load().Parameters;
             Assert.Equal(4, stored.FindArtSymbol);
             Assert.Equal(3, stored.NullRecCount);
             Assert.Equal(0u, stored.RoundAllSumValue);
@@ -116,13 +109,13 @@ namespace QuaneRen.MP2003.CashDesk.Globals.Tests
             Text(data, (int)CashSPvg.ReceiptHeader, "Profile header");
             Text(data, (int)CashSPvg.ReceiptFooter, "Thanks;Come again;");
             Text(data, 24, "First");
-            CashProfile.CashParameters parameters = Load(data);
+            CashProfile.CashParameters parameters = data.Load().Parameters;
             Assert.Equal(new[] { "Main Street shop", "Welcome" }, parameters.ReceiptHeader);
             Assert.Equal(new[] { "Thanks", "Come again", "" }, parameters.ReceiptFooter);
             Assert.Equal(new[] { "First" }, parameters.ReceiptFirstHeader);
 
             data.Set("SAREA", 0, "RECEIPTHEADER", "").Set("SAREA", 0, "RECEIPTFOOTER", "Area footer");
-            parameters = Load(data);
+            parameters = data.Load().Parameters;
             Assert.Equal(new[] { "Profile header" }, parameters.ReceiptHeader);
             Assert.Equal(new[] { "Area footer" }, parameters.ReceiptFooter);
         }
@@ -130,7 +123,7 @@ namespace QuaneRen.MP2003.CashDesk.Globals.Tests
         [Fact]
         public void MarkingPatternsComeFromTheStoredStrings()
         {
-            CashProfile.CashParameters builtIn = Load(TestDatabase.Sample());
+            CashProfile.CashParameters builtIn = TestDatabase.Sample().Load().Parameters;
             Assert.Matches(builtIn.UkzRegex, "01" + new string('1', 14) + "21" + new string('a', 12));
             Assert.DoesNotMatch(builtIn.SiRegex, "0112");
 
@@ -138,7 +131,7 @@ namespace QuaneRen.MP2003.CashDesk.Globals.Tests
             Text(data, (int)CashSPvg.GlobalTradeItemNumber, "^01(\\d{3})");
             Text(data, (int)CashSPvg.SerialNumber, "21(\\w+)$");
             Text(data, (int)CashSPvg.UkzRegexp, "(");
-            CashProfile.CashParameters stored = Load(data);
+            CashProfile.CashParameters stored = data.Load().Parameters;
             Assert.Matches(stored.SiRegex, "0112321abc");
             Assert.Equal(builtIn.UkzRegex.ToString(), stored.UkzRegex.ToString());
         }
@@ -170,11 +163,11 @@ namespace QuaneRen.MP2003.CashDesk.Globals.Tests
             Environment.CurrentDirectory = folder;
             try
             {
-                CashProfile.CashParameters plain = Load(TestDatabase.Sample());
+                CashProfile.CashParameters plain = TestDatabase.Sample().Load().Parameters;
                 Assert.Empty(plain.Directions);
                 Assert.Equal("", plain.DirectionParamName);
 
-                CashProfile.CashParameters parameters = Load(Int(TestDatabase.Sample(), (int)CashPvg.CheckUserByDirection, 1));
+                CashProfile.CashParameters parameters = Int(TestDatabase.Sample(), (int)CashPvg.CheckUserByDirection, 1).Load().Parameters;
                 Assert.Equal("DIRECTION", parameters.DirectionParamName);
                 Assert.Equal("South", parameters.Directions[2]);
             }
@@ -190,7 +183,7 @@ namespace QuaneRen.MP2003.CashDesk.Globals.Tests
             TestDatabase data = TestDatabase.Sample();
             Blob(data, (int)CashBPvg.OrderTemplate, Encoding.UTF8.GetBytes("Order {number}"));
             Blob(data, (int)CashBPvg.PostEndTemplate, Encoding.UTF8.GetBytes("Post end"));
-            CashProfile.CashParameters parameters = Load(data);
+            CashProfile.CashParameters parameters = data.Load().Parameters;
             Assert.Equal("Receipt {number}", parameters.TicketTemplate.Text);
             Assert.Equal(TemplateType.Customer, parameters.TicketTemplate.Type);
             Assert.Equal("Order {number}", parameters.OrderTemplate.Text);
@@ -198,7 +191,7 @@ namespace QuaneRen.MP2003.CashDesk.Globals.Tests
             Assert.Equal("", parameters.PrintOnlineTemplate.Text);
             Assert.Equal(TemplateType.Order, parameters.PrintOnlineTemplate.Type);
 
-            Assert.Null(Load(TestDatabase.Sample()).PostEndTemplate);
+            Assert.Null(TestDatabase.Sample().Load().Parameters.PostEndTemplate);
             Assert.Null(new CashProfile().Parameters.PostEndTemplate);
             Assert.Equal("", new CashProfile().Parameters.TicketTemplate.Text);
         }
@@ -209,7 +202,7 @@ namespace QuaneRen.MP2003.CashDesk.Globals.Tests
             TestDatabase data = TestDatabase.Sample();
             Blob(data, (int)CashBPvg.AvansOutTemplate, new byte[] { 1, 2 });
             Blob(data, (int)CashBPvg.WarrantyTemplate, new byte[] { 3 });
-            CashProfile.CashParameters parameters = Load(data);
+            CashProfile.CashParameters parameters = data.Load().Parameters;
 
             TfrxReportClass avans = (TfrxReportClass)parameters.AvansOutTemplate;
             Assert.Equal(new byte[] { 1, 2 }, avans.Report);
@@ -224,8 +217,8 @@ namespace QuaneRen.MP2003.CashDesk.Globals.Tests
             Assert.NotSame(fresh, parameters.WarrantyTemplateNew);
             Assert.Equal(new byte[] { 3 }, fresh.Report);
 
-            Assert.Null(Load(TestDatabase.Sample()).AvansOutTemplate);
-            Assert.Null(Load(TestDatabase.Sample()).WarrantyTemplateNew);
+            Assert.Null(TestDatabase.Sample().Load().Parameters.AvansOutTemplate);
+            Assert.Null(TestDatabase.Sample().Load().Parameters.WarrantyTemplateNew);
         }
 
         [Fact]
@@ -238,14 +231,14 @@ namespace QuaneRen.MP2003.CashDesk.Globals.Tests
             Blob(data, (int)CashBPvg.CashCalculatorData, blob.ToArray());
             Blob(data, (int)CashBPvg.AdditionalPrintInfoMask, Encoding.Unicode.GetBytes("Info {0}"));
             Blob(data, 20, Encoding.Unicode.GetBytes("####"));
-            CashProfile.CashParameters parameters = Load(data);
+            CashProfile.CashParameters parameters = data.Load().Parameters;
             Assert.Equal(new[] { 7, 70 }, parameters.CashCalculatorData.Nominals);
             Assert.Equal("Info {0}", parameters.AdditionalPrintInfoMask);
             Assert.Equal("####", parameters.RestBonusPaymentFormMask);
 
             CashCalculatorData defaults = new CashCalculatorData();
             defaults.SetDefault();
-            CashProfile.CashParameters none = Load(TestDatabase.Sample());
+            CashProfile.CashParameters none = TestDatabase.Sample().Load().Parameters;
             Assert.Equal(defaults.Nominals, none.CashCalculatorData.Nominals);
             Assert.Equal("", none.AdditionalPrintInfoMask);
             Assert.Null(none.RestBonusPaymentFormMask);

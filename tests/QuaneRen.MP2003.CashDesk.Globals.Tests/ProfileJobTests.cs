@@ -19,27 +19,10 @@ namespace QuaneRen.MP2003.CashDesk.Globals.Tests
             MPLogInfoHolder.LogParam = null;
         }
 
-        private static CashProfile Load(TestDatabase data)
-        {
-            CashProfile profile = new CashProfile();
-            profile.LoadSettings(data.Write(TestDatabase.NewFile()));
-            return profile;
-        }
-
-        private static TestDatabase WithSpareProfile()
-        {
-            return TestDatabase.Sample()
-                .Row("LOCALCASHPROFILE", "LOCALCASHPROFILEID", 2, "LOCALCASHPROFILENAME", "Spare", "CASHDESKID", 8,
-                    "CASHDESKNAME", "Desk 8", "DATASERVERNAME", "localhost:2003", "TRAININGMODE", (short)0, "SAREAID", 3,
-                    "GUINAME", "11", "SHOTDOWNCOMP", (short)0, "ISACTIVE", (short)0, "ASEXPLORER", (short)1)
-                .Row("LOCALCASHDEVICE", "LOCALCASHDEVICEID", 3, "LOCALCASHPROFILEID", 2, "DEVICENAME", "Terminal", "DEVICETYPE", "BankTerminal",
-                    "PORTTYPE", "COM", "PORTNUMBER", 2, "PORTADDRESS", "");
-        }
-
         [Fact]
         public void LoadSettingsChoosesTheActiveOrTheGivenProfile()
         {
-            IMPDataBase db = WithSpareProfile().Write(TestDatabase.NewFile());
+            IMPDataBase db = TestDatabase.WithSpareProfile().Write(TestDatabase.NewFile());
             CashProfile profile = new CashProfile();
             profile.LoadSettings(db);
             Assert.Equal(1, profile.ProfileId);
@@ -54,7 +37,7 @@ namespace QuaneRen.MP2003.CashDesk.Globals.Tests
         [Fact]
         public void IgnoringTheSalesAreaReadsNoAreaData()
         {
-            IMPDataBase db = WithSpareProfile().Set("LOCALCASHPROFILE", 0, "GUINAME", "11").Write(TestDatabase.NewFile());
+            IMPDataBase db = TestDatabase.WithSpareProfile().Set("LOCALCASHPROFILE", 0, "GUINAME", "11").Write(TestDatabase.NewFile());
             CashProfile profile = new CashProfile();
             profile.LoadSettings(db, true);
             Assert.True(profile.IgnoreSarea);
@@ -97,15 +80,15 @@ namespace QuaneRen.MP2003.CashDesk.Globals.Tests
         [Fact]
         public void CurrencyComesFromAreaThenFirmThenClub()
         {
-            CashProfile profile = Load(TestDatabase.Sample().Set("SAREA", 0, "CURRENCYID", 2));
+            CashProfile profile = TestDatabase.Sample().Set("SAREA", 0, "CURRENCYID", 2).Load();
             Assert.Equal("USD", profile.CurrencyName);
             Assert.Equal(2, Money.CurrencyId);
 
-            profile = Load(TestDatabase.Sample());
+            profile = TestDatabase.Sample().Load();
             Assert.Equal("EUR", profile.CurrencyName);
             Assert.Equal(1, Money.CurrencyId);
 
-            profile = Load(TestDatabase.Sample().Set("FIRM", 0, "CURRENCYID", null));
+            profile = TestDatabase.Sample().Set("FIRM", 0, "CURRENCYID", null).Load();
             Assert.Equal("USD", profile.CurrencyName);
             Assert.Equal(4, profile.LoyaltyClubId);
             Assert.Equal(2, profile.BonusAccountTypeId);
@@ -114,13 +97,13 @@ namespace QuaneRen.MP2003.CashDesk.Globals.Tests
         [Fact]
         public void MoneySettingsFollowTheParameters()
         {
-            Load(TestDatabase.Sample()
+            TestDatabase.Sample()
                 .Row("CASHPROFILEPVG", "CASHPROFILEPVGKEY", 183, "CASHPROFILEID", 10, "CASHPROFILEPVGVALUE", 50, "DELFLAG", 0)
-                .Row("CASHPROFILEPVG", "CASHPROFILEPVGKEY", (int)CashPvg.DoNotShowCoins, "CASHPROFILEID", 10, "CASHPROFILEPVGVALUE", 1, "DELFLAG", 0));
+                .Row("CASHPROFILEPVG", "CASHPROFILEPVGKEY", (int)CashPvg.DoNotShowCoins, "CASHPROFILEID", 10, "CASHPROFILEPVGVALUE", 1, "DELFLAG", 0).Load();
             Assert.Equal(50u, Money.RoundSumma);
             Assert.True(Money.DoNotShowCoins);
 
-            Load(TestDatabase.Sample());
+            TestDatabase.Sample().Load();
             Assert.Equal(0u, Money.RoundSumma);
             Assert.False(Money.DoNotShowCoins);
         }
@@ -128,9 +111,9 @@ namespace QuaneRen.MP2003.CashDesk.Globals.Tests
         [Fact]
         public void OnlineProfilesAndTheirFallbacks()
         {
-            CashProfile profile = Load(TestDatabase.Sample()
+            CashProfile profile = TestDatabase.Sample()
                 .Row("CASHPROFILE", "CASHPROFILEID", 12, "CASHPROFILENAME", "Old", "DELFLAG", 1)
-                .Set("LOCALCASHPROFILE", 0, "GUINAME", "99"));
+                .Set("LOCALCASHPROFILE", 0, "GUINAME", "99").Load();
             Assert.Equal(new[] { -1, 10, 11 }, profile.OnlineProfiles.Select(p => p.ProfileId));
             Assert.Equal(-1, profile.OnlineProfileLocalValue.ProfileId);
             // The chosen profile 99 is missing, so the sales area's profile 10 is loaded.
@@ -139,13 +122,13 @@ namespace QuaneRen.MP2003.CashDesk.Globals.Tests
             profile.OnlineProfileLocalValue = profile.OnlineProfiles[2];
             Assert.Equal(11, profile.OnlineProfileLocalValue.ProfileId);
             profile.SareaId = 3;
-            Assert.Equal(-1, Load(TestDatabase.Sample().Set("LOCALCASHPROFILE", 0, "GUINAME", "abc")).OnlineProfileLocalValue.ProfileId);
+            Assert.Equal(-1, TestDatabase.Sample().Set("LOCALCASHPROFILE", 0, "GUINAME", "abc").Load().OnlineProfileLocalValue.ProfileId);
         }
 
         [Fact]
         public void LoadErrorsTellWhichStepFailed()
         {
-            CashProfile profile = Load(TestDatabase.Sample());
+            CashProfile profile = TestDatabase.Sample().Load();
             MPProfileException ex = Assert.Throws<MPProfileException>(() =>
                 profile.LoadSettings(TestDatabase.Sample().Set("LOCALCASHPROFILE", 0, "SAREAID", 9).Write(TestDatabase.NewFile())));
             Assert.Equal(MPProfileException.ProfileExceptionType.LoadOnlineProfile, ex.ExceptionType);
@@ -165,36 +148,44 @@ namespace QuaneRen.MP2003.CashDesk.Globals.Tests
         {
             string file = TestDatabase.NewFile();
             FileSettings.SettingsPath = Path.ChangeExtension(file, ".settings");
-            MPLogInfoHolder.LogParam = new LogInfo();
-            CashProfile profile = new CashProfile();
-            profile.LoadSettings(TestDatabase.Sample().Write(file));
+            try
+            {
+                MPLogInfoHolder.LogParam = new LogInfo();
+                CashProfile profile = new CashProfile();
+                profile.LoadSettings(TestDatabase.Sample().Write(file));
 
-            profile.CashDeskId = 17;
-            profile.CashDeskName = "Desk 17";
-            profile.DataServerPath = "localhost:2004";
-            profile.IsTrainingMode = true;
-            profile.ShotDownComp = false;
-            profile.CashDescExtId = 44;
-            profile.OnlineProfileLocalValue = profile.OnlineProfiles[2];
-            profile.SelfServicePlaceId = 6;
-            profile.SelfServiceHallId = 1;
-            profile.SaveSettings();
-            Assert.Equal(3, MPLogInfoHolder.LogParam.SAreaID);
-            Assert.Equal(17, MPLogInfoHolder.LogParam.SystemID);
+                profile.CashDeskId = 17;
+                profile.CashDeskName = "Desk 17";
+                profile.DataServerPath = "localhost:2004";
+                profile.IsTrainingMode = true;
+                profile.ShotDownComp = false;
+                profile.CashDescExtId = 44;
+                profile.OnlineProfileLocalValue = profile.OnlineProfiles[2];
+                profile.SelfServicePlaceId = 6;
+                profile.SelfServiceHallId = 1;
+                profile.SaveSettings();
+                Assert.Equal(3, MPLogInfoHolder.LogParam.SAreaID);
+                Assert.Equal(17, MPLogInfoHolder.LogParam.SystemID);
 
-            FileSettings.SettingsPath = FileSettings.SettingsPath;
-            CashProfile again = new CashProfile();
-            again.LoadSettings(new FileDataBase(file));
-            Assert.Equal(17, again.CashDeskId);
-            Assert.Equal("Desk 17", again.CashDeskName);
-            Assert.Equal("localhost:2004", again.DataServerPath);
-            Assert.True(again.IsTrainingMode);
-            Assert.False(again.ShotDownComp);
-            Assert.Equal(44, again.CashDescExtId);
-            Assert.Equal(11, again.OnlineProfileLocalValue.ProfileId);
-            Assert.Equal(6, again.SelfServicePlaceId);
-            Assert.Equal(1, again.SelfServiceHallId);
-            Assert.Equal(2, again.Devices.Devices.Length);
+                // Reads the settings file again, as a new process would.
+                FileSettings.SettingsPath = FileSettings.SettingsPath;
+                CashProfile again = new CashProfile();
+                again.LoadSettings(new FileDataBase(file));
+                Assert.Equal(17, again.CashDeskId);
+                Assert.Equal("Desk 17", again.CashDeskName);
+                Assert.Equal("localhost:2004", again.DataServerPath);
+                Assert.True(again.IsTrainingMode);
+                Assert.False(again.ShotDownComp);
+                Assert.Equal(44, again.CashDescExtId);
+                Assert.Equal(11, again.OnlineProfileLocalValue.ProfileId);
+                Assert.Equal(6, again.SelfServicePlaceId);
+                Assert.Equal(1, again.SelfServiceHallId);
+                Assert.Equal(2, again.Devices.Devices.Length);
+            }
+            finally
+            {
+                FileSettings.SettingsPath = "";
+            }
         }
 
         [Fact]
@@ -228,13 +219,13 @@ namespace QuaneRen.MP2003.CashDesk.Globals.Tests
         [Fact]
         public void SwitchingAndDeletingProfiles()
         {
-            CashProfile profile = Load(WithSpareProfile());
+            CashProfile profile = TestDatabase.WithSpareProfile().Load();
             profile.SetCurrentProfile(2);
             Assert.Equal("Spare", profile.ProfileName);
             Assert.Equal("Terminal", profile.Devices.Devices.Single().DeviceName);
             Assert.Throws<MPProfileException>(() => profile.SetCurrentProfile(99));
 
-            profile = Load(WithSpareProfile());
+            profile = TestDatabase.WithSpareProfile().Load();
             profile.DeleteProfile();
             Assert.Equal(new[] { "Spare" }, profile.Profiles.Select(p => p.ProfileName));
             Assert.Equal(2, profile.ProfileId);
@@ -298,14 +289,14 @@ namespace QuaneRen.MP2003.CashDesk.Globals.Tests
         [Fact]
         public void SystemLogFilter()
         {
-            CashProfile profile = Load(TestDatabase.Sample());
+            CashProfile profile = TestDatabase.Sample().Load();
             Assert.True(profile.NeedSysLogEvent(100));
             Assert.False(profile.NeedSysLogEvent(101));
             Assert.False(profile.NeedSysLogEvent(102));
 
-            Assert.True(Load(TestDatabase.Sample().Set("SYSLOGPROFILE", 0, "SYSLOGPROFILETYPE", 0)).NeedSysLogEvent(101));
-            Assert.False(Load(TestDatabase.Sample().Set("SYSLOGPROFILE", 0, "SYSLOGPROFILETYPE", 1)).NeedSysLogEvent(100));
-            Assert.True(Load(TestDatabase.Sample().Set("CASHPROFILE", 0, "SYSLOGPROFILEID", null)).NeedSysLogEvent(101));
+            Assert.True(TestDatabase.Sample().Set("SYSLOGPROFILE", 0, "SYSLOGPROFILETYPE", 0).Load().NeedSysLogEvent(101));
+            Assert.False(TestDatabase.Sample().Set("SYSLOGPROFILE", 0, "SYSLOGPROFILETYPE", 1).Load().NeedSysLogEvent(100));
+            Assert.True(TestDatabase.Sample().Set("CASHPROFILE", 0, "SYSLOGPROFILEID", null).Load().NeedSysLogEvent(101));
         }
     }
 }

@@ -12,8 +12,7 @@ namespace QuaneRen.MP2003.CashDesk.Globals.Tests
         public void ProfileLoadsFromTheDatabaseFile()
         {
             FileSettings.SettingsPath = "";
-            CashProfile profile = new CashProfile();
-            profile.LoadSettings(TestDatabase.Sample().Write(TestDatabase.NewFile()));
+            CashProfile profile = TestDatabase.Sample().Load();
 
             Assert.True(profile.IsOnlineProfileLoad);
             Assert.Equal("Desk 7", profile.CashDeskName);

@@ -68,6 +68,16 @@ namespace QuaneRen.MP2003.CashDesk.Globals.Tests
             return db;
         }
 
+        /// <summary>
+        /// Writes the tables to a new file and loads a profile from it.
+        /// </summary>
+        public CashProfile Load()
+        {
+            CashProfile profile = new CashProfile();
+            profile.LoadSettings(Write(NewFile()));
+            return profile;
+        }
+
         public static string NewFile()
         {
             return Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xml");
@@ -117,6 +127,20 @@ namespace QuaneRen.MP2003.CashDesk.Globals.Tests
                     "PLACEY", 20, "PLACEFONTSIZE", 12, "PLACEVIEWTYPE", 0, "DELFLAG", 0)
                 .Row("PLACE", "PLACEID", 2, "HALLID", 1, "PLACENAME", "Table 2", "PLACESIZEX", 60, "PLACESIZEY", 40, "PLACEX", 90,
                     "PLACEY", 20, "PLACEFONTSIZE", 12, "PLACEVIEWTYPE", 0, "PLACETARIFF", 2, "DELFLAG", 0);
+        }
+
+        /// <summary>
+        /// The sample with a second, inactive local profile (id 2, online profile 11) that has a
+        /// bank terminal of its own.
+        /// </summary>
+        public static TestDatabase WithSpareProfile()
+        {
+            return Sample()
+                .Row("LOCALCASHPROFILE", "LOCALCASHPROFILEID", 2, "LOCALCASHPROFILENAME", "Spare", "CASHDESKID", 8,
+                    "CASHDESKNAME", "Desk 8", "DATASERVERNAME", "localhost:2003", "TRAININGMODE", (short)0, "SAREAID", 3,
+                    "GUINAME", "11", "SHOTDOWNCOMP", (short)0, "ISACTIVE", (short)0, "ASEXPLORER", (short)1)
+                .Row("LOCALCASHDEVICE", "LOCALCASHDEVICEID", 3, "LOCALCASHPROFILEID", 2, "DEVICENAME", "Terminal", "DEVICETYPE", "BankTerminal",
+                    "PORTTYPE", "COM", "PORTNUMBER", 2, "PORTADDRESS", "");
         }
     }
 }
