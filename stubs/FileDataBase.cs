@@ -89,9 +89,7 @@ namespace QuaneRen.MP2003.DataProviders
             {
                 DataTable stored = data.Tables[table.TableName];
                 if (stored == null)
-                {
                     stored = data.Tables.Add(table.TableName);
-                }
                 foreach (DataColumn column in table.Columns)
                     if (!stored.Columns.Contains(column.ColumnName))
                         stored.Columns.Add(column.ColumnName, column.DataType);
