@@ -879,8 +879,6 @@ namespace QuaneRen.MP2003.CashDesk.Globals
 					{
 						this.currentProfile = I_Profile;
 						I_Profile.ISACTIVE = (short)1;
-						this.devices = new DevicesProfile(this.profileData, I_Profile.LOCALCASHPROFILEID);
-						this.subsystems = new SubsystemsProfile(this.profileData, I_Profile.LOCALCASHPROFILEID, this);
 					}
 					else
 					{
@@ -964,6 +962,9 @@ namespace QuaneRen.MP2003.CashDesk.Globals
 				// Delete only marks the row; it is removed from storage by SaveSettings.
 				this.currentProfile.Delete();
 				SetCurrentProfile();
+				// The devices and subsystems follow the profile that is now current.
+				if (this.currentProfile != null)
+					SetActiveProfile(this.currentProfile.LOCALCASHPROFILEID);
 			}
 		}
 

@@ -65,7 +65,6 @@ namespace QuaneRen.Devices
         public Parameter(int key, string name, int min, int max, string defaultValue)
         {
             Key = key;
-            Name = name;
             Type = ParametrType.String;
             this.min = min;
             this.max = max;
@@ -73,7 +72,6 @@ namespace QuaneRen.Devices
         }
 
         public int Key { get; private set; }
-        public string Name { get; private set; }
         public ParametrType Type { get; protected set; }
 
         public string StringValue
