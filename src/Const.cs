@@ -142,9 +142,7 @@ namespace QuaneRen.MP2003.CashDesk.Globals
             {
                 if (symbol == data[i])
                 {
-                    // A match at index 0 leaves pos at 0, so a later match in the same run would
-                    // reset it; for "##x" the result is pos 1 and count 2.
-                    if (pos == 0)
+                    if (count == 0)
                     {
                         pos = i;
                     }

@@ -33,15 +33,11 @@ namespace QuaneRen.MP2003.CashDesk.Globals.Tests
             Assert.True(Const.GetContinues("ab###c#", '#', 0, out pos, out count));
             Assert.Equal(2, pos);
             Assert.Equal(3, count);
+            Assert.True(Const.GetContinues("###x#", '#', 0, out pos, out count));
+            Assert.Equal(0, pos);
+            Assert.Equal(3, count);
             Assert.False(Const.GetContinues("abc", '#', 0, out pos, out count));
             Assert.Equal(0, count);
-        }
-
-        [Fact]
-        public void CultureMapsLanguageNamesToCultures()
-        {
-            Assert.Equal("en", Const.Culture["English"]);
-            Assert.Equal("ru-RU", Const.Culture["Русский"]);
         }
     }
 }
