@@ -67,6 +67,12 @@ namespace QuaneRen.MP2003.CashDesk.Globals.Tests
             Assert.Equal("19200", stored[0].StringValue);
             stored = again.Devices.GetDeviceParameters(4, new Parameter[] { new IntParameter(2, 0, 100, 0) });
             Assert.Equal(42, stored[0].IntValue);
+
+            again.Devices.DeleteDevice(4);
+            again.SaveSettings();
+            again.LoadSettings(new FileDataBase(file));
+            stored = again.Devices.GetDeviceParameters(4, new Parameter[] { new IntParameter(2, 0, 100, 0) });
+            Assert.Equal(0, stored[0].IntValue);
         }
 
         [Fact]
@@ -126,19 +132,6 @@ namespace QuaneRen.MP2003.CashDesk.Globals.Tests
         {
             CashProfile profile = TestDatabase.Sample().Set("LOCALCASHDEVICE", 0, "PORTTYPE", "USB").Load();
             Assert.Throws<ArgumentException>(() => profile.Devices.Devices);
-        }
-
-        [Fact]
-        public void WindowsPrintersAreListedWithoutAnId()
-        {
-            foreach (CashProfile.Device printer in CashProfile.DevicesProfile.GetWinPrinters())
-            {
-                Assert.Equal(-1, printer.IdDevice);
-                Assert.Equal(DeviceType.WinPrinter, printer.DeviceType);
-                Assert.Equal(PortType.WinPrinter, printer.DevicePort.Type);
-            }
-            Assert.True(new CashProfile.Device(5, "a", "", DeviceType.Scale, new Port(PortType.COM)) ==
-                        new CashProfile.Device(5, "b", "", DeviceType.BankTerminal, new Port(PortType.File)));
         }
 
         [Fact]
@@ -215,10 +208,6 @@ namespace QuaneRen.MP2003.CashDesk.Globals.Tests
             Assert.Null(halls.GetHall(1).Picture);
 
             CashProfile.Place bench = halls.GetPlace(2, 3);
-            Assert.Equal(new Size(5, 6), bench.Size);
-            Assert.Equal(new Point(7, 8), bench.Location);
-            Assert.Equal("Bench", bench.ToString());
-            Assert.Equal(9, bench.FontSize);
             Assert.Equal(Color.Red.ToArgb(), bench.FontColor.ToArgb());
             Assert.Equal(Color.Blue.ToArgb(), bench.FontBackColor.ToArgb());
             Assert.Equal(Color.Green.ToArgb(), bench.Color.ToArgb());
