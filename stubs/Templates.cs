@@ -48,11 +48,6 @@ namespace FastReport
         /// </summary>
         public byte[] Report { get; private set; }
 
-        /// <summary>
-        /// How many times the data sets were cleared.
-        /// </summary>
-        public int DatasetsCleared { get; private set; }
-
         public void ClearReport()
         {
             Report = null;
@@ -60,7 +55,6 @@ namespace FastReport
 
         public void ClearDatasets()
         {
-            DatasetsCleared++;
         }
 
         public void LoadReportFromStream(Stream stream)

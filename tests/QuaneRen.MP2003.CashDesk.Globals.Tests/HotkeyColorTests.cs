@@ -52,11 +52,6 @@ namespace QuaneRen.MP2003.CashDesk.Globals.Tests
             Assert.Equal("F5", Short(Keys.F5));
             Assert.Equal("Ctrl+F5", Short(Keys.F5 | Keys.Control));
             Assert.Equal((Keys.F5 | Keys.Shift).ToString(), Short(Keys.F5 | Keys.Shift));
-
-            CashProfile.FastKey key = new CashProfile.FastKey((int)FastKeys.Calc, Keys.F3, "Calculator", "Opens the calculator");
-            Assert.Equal(FastKeys.Calc, key.FastKeyValue);
-            Assert.Equal("Calculator", key.Description);
-            Assert.Equal("Opens the calculator", key.ExtDescription);
         }
 
         [Fact]

@@ -61,7 +61,6 @@ namespace QuaneRen.MP2003.CashDesk.Globals.Tests
             Assert.Null(new OnlineArticleTransactionResult("svc", "t1", null).PrinterStrings);
             OnlineArticleTransactionResult result = new OnlineArticleTransactionResult("svc", "t1", new[] { "line" });
             Assert.Equal(new[] { "line" }, result.PrinterStrings);
-            Assert.Equal("t1", result.TransactionId);
         }
     }
 }

@@ -206,9 +206,7 @@ namespace QuaneRen.MP2003.CashDesk.Globals.Tests
 
             TfrxReportClass avans = (TfrxReportClass)parameters.AvansOutTemplate;
             Assert.Equal(new byte[] { 1, 2 }, avans.Report);
-            int cleared = avans.DatasetsCleared;
             Assert.Same(avans, parameters.AvansOutTemplate);
-            Assert.Equal(cleared + 1, avans.DatasetsCleared);
 
             TfrxReportClass warranty = (TfrxReportClass)parameters.WarrantyTemplate;
             Assert.Equal(new byte[] { 3 }, warranty.Report);

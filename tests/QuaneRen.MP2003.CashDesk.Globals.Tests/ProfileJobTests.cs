@@ -121,7 +121,6 @@ namespace QuaneRen.MP2003.CashDesk.Globals.Tests
 
             profile.OnlineProfileLocalValue = profile.OnlineProfiles[2];
             Assert.Equal(11, profile.OnlineProfileLocalValue.ProfileId);
-            profile.SareaId = 3;
             Assert.Equal(-1, TestDatabase.Sample().Set("LOCALCASHPROFILE", 0, "GUINAME", "abc").Load().OnlineProfileLocalValue.ProfileId);
         }
 
