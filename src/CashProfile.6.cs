@@ -11,7 +11,6 @@ using QuaneRen.Devices;
 using QuaneRen.Devices.Drivers;
 using QuaneRen.Globals;
 
-
 using QuaneRen.MP2003.CashDesk.Globals.Exceptions;
 using System.IO;
 using QuaneRen.MP2003.Globals.CashDesk;

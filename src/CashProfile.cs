@@ -964,7 +964,9 @@ namespace QuaneRen.MP2003.CashDesk.Globals
 				SetCurrentProfile();
 				// The devices and subsystems follow the profile that is now current.
 				if (this.currentProfile != null)
+				{
 					SetActiveProfile(this.currentProfile.LOCALCASHPROFILEID);
+				}
 			}
 		}
 

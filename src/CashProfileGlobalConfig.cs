@@ -1,7 +1,5 @@
 using System.Collections;
 
-
-
 namespace QuaneRen.MP2003.CashDesk.Globals
 {
 		public sealed partial class CashProfile

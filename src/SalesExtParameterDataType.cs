@@ -1,8 +1,5 @@
 using QuaneRen.Globals;
 
-
-
-
 namespace QuaneRen.MP2003.CashDesk.Globals
 {
 	#region SalesExtParameterDataType

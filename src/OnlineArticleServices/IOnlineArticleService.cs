@@ -1,7 +1,5 @@
 using QuaneRen.Globals;
 
-
-
 namespace QuaneRen.MP2003.CashDesk.Globals.OnlineArticleServices
 {
 	#region ParameterDataType
