@@ -675,7 +675,7 @@ namespace QuaneRen.MP2003.CashDesk.Globals
                     {
                         return value;
                     }
-                    CashProfileDataSet.CASHPROFILEPVGRow row = iPvgTable.FindByCASHPROFILEPVGKEYCASHPROFILEID((int)CashPvg.PostEndCount, cashProfileId);
+                    CashProfileDataSet.CASHPROFILEPVGRow row = iPvgTable.FindByCASHPROFILEPVGKEYCASHPROFILEID((int)CashPvg.UpdatePlaceStatusTime, cashProfileId);
                     if (row == null || row.CASHPROFILEPVGVALUE < 2)
                     {
                         return value;

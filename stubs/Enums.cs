@@ -29,7 +29,8 @@ namespace QuaneRen.MP2003.Globals.CashDesk
         MaxBonusSumForPayment = 18,
         TouchScreenRightIndent = 19,
         TouchScreenExtButtonWidth = 20,
-        NumOfBonusPurchesToPayForCheckMax = 21
+        NumOfBonusPurchesToPayForCheckMax = 21,
+        UpdatePlaceStatusTime = 22
     }
 
     /// <summary>

@@ -87,11 +87,13 @@ namespace QuaneRen.MP2003.CashDesk.Globals.Tests
             Int(data, (int)CashPvg.StandardDiscountCheck, 1);
             Int(data, (int)CashPvg.MaxBonusSumForPayment, 15);
             Int(data, (int)CashPvg.NumOfBonusPurchesToPayForCheckMax, 15);
+            Int(data, (int)CashPvg.UpdatePlaceStatusTime, 10);
             Text(data, 29, "port");
             Text(data, (int)CashSPvg.DiscountMaskPrefix, "3");
             CashProfile.CashParameters stored = data.Load().Parameters;
             Assert.Equal(4, stored.FindArtSymbol);
             Assert.Equal(3, stored.NullRecCount);
+            Assert.Equal(10, stored.UpdatePlaceStatusTime);
             Assert.Equal(0u, stored.RoundAllSumValue);
             Assert.Equal(TimeSpan.FromHours(1), stored.PostponedReceiptTime);
             Assert.Null(stored.PrintSchemeId);
