@@ -962,10 +962,16 @@ namespace QuaneRen.MP2003.CashDesk.Globals
 				// Delete only marks the row; it is removed from storage by SaveSettings.
 				this.currentProfile.Delete();
 				SetCurrentProfile();
-				// The devices and subsystems follow the profile that is now current.
+				// The devices and subsystems follow the profile that is now current; none are left
+				// when no profile is.
 				if (this.currentProfile != null)
 				{
 					SetActiveProfile(this.currentProfile.LOCALCASHPROFILEID);
+				}
+				else
+				{
+					this.devices = null;
+					this.subsystems = null;
 				}
 			}
 		}

@@ -229,6 +229,9 @@ namespace QuaneRen.MP2003.CashDesk.Globals.Tests
             Assert.Equal(new[] { "Spare" }, profile.Profiles.Select(p => p.ProfileName));
             Assert.Equal(2, profile.ProfileId);
             Assert.Equal("Terminal", profile.Devices.Devices.Single().DeviceName);
+            profile.DeleteProfile();
+            Assert.Empty(profile.Profiles);
+            Assert.Null(profile.Devices);
         }
 
         [Fact]
