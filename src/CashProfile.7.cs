@@ -97,11 +97,9 @@ namespace QuaneRen.MP2003.CashDesk.Globals
 				if( !placeRow.IsPLACEPICTURENull() )
 				{
 					// Image.FromStream requires its source stream to stay open for the image's
-					// lifetime; the stream is closed right after, so the picture is used only as
-					// far as this code shows.
+					// lifetime, so the memory stream is left open.
 					MemoryStream m = new MemoryStream( placeRow.PLACEPICTURE );
 					this.picture = Image.FromStream( m );
-					m.Close();
 				}
 			}
 
