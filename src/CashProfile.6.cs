@@ -889,8 +889,12 @@ namespace QuaneRen.MP2003.CashDesk.Globals
             /// <param name="cashierId">Код кассира.</param>
             public void InitTempCashier(int cashierId, string cashierName)
             {
-                tempCashierId = this.cashierId;
-                tempCashierName = this.cashierName;
+                // Only the main cashier is kept, so a second temporary cashier still resets to it.
+                if (!isTempCashier)
+                {
+                    tempCashierId = this.cashierId;
+                    tempCashierName = this.cashierName;
+                }
                 this.cashierId = cashierId;
                 this.cashierName = cashierName;
                 isTempCashier = true;

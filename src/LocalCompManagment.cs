@@ -75,17 +75,14 @@ namespace QuaneRen.MP2003.CashDesk.Globals
         {
             try
             {
-                // The language is stored before the process starts, so CurrentLanguage changes
-                // even if the layout switch then fails.
-                CurrentLanguage = lang;
                 // Passes both layouts with the chosen one first, e.g. English gives -layout
                 // "us,ru", so the other layout stays available as the second choice.
                 var psi = new ProcessStartInfo("setxkbmap",
                                                        string.Format("-layout \"{0},{1}\"",
-                                                                     CurrentLanguage == Language.English
+                                                                     lang == Language.English
                                                                          ? "us"
                                                                          : "ru",
-                                                                     CurrentLanguage == Language.English
+                                                                     lang == Language.English
                                                                          ? "ru"
                                                                          : "us"))
                 {
@@ -94,9 +91,11 @@ namespace QuaneRen.MP2003.CashDesk.Globals
                     UseShellExecute = false,
                     CreateNoWindow = true
                 };
-                // Not awaited, and its output is redirected but never read. Any failure to start,
-                // such as a missing executable, is swallowed by the empty catch.
-                Process.Start(psi);
+                // Not awaited, and its output is redirected but never read; its handle is released
+                // at once. The language is stored only once the process has started, so a failure
+                // to start, such as a missing executable, leaves CurrentLanguage as it was.
+                Process.Start(psi).Dispose();
+                CurrentLanguage = lang;
             }
             catch (Exception)
             {

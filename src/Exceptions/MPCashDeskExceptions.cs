@@ -30,6 +30,13 @@ namespace QuaneRen.MP2003.CashDesk.Globals.Exceptions
 
         public MPProfileException(SerializationInfo si, StreamingContext ctx) : base(si, ctx) 
         {
+            exceptionType = (ProfileExceptionType)si.GetInt32("ExceptionType");
+        }
+
+        public override void GetObjectData(SerializationInfo si, StreamingContext ctx)
+        {
+            base.GetObjectData(si, ctx);
+            si.AddValue("ExceptionType", (int)exceptionType);
         }
 
         public MPProfileException(ProfileExceptionType exceptionType)

@@ -95,7 +95,10 @@ namespace QuaneRen.MP2003.CashDesk.Globals.Forms
                     }
                     // Conversion uses the current culture, which matches the separator inserted by
                     // AddSymbol.
-                    decValue = System.Convert.ToDecimal(value);
+                    if (!decimal.TryParse(value, out decValue))
+                    {
+                        return;
+                    }
                 }
 
                 decimal decimalValue = decValue;

@@ -28,7 +28,10 @@ namespace QuaneRen.MP2003.CashDesk.Globals.Forms
 		{
 			// Only the left button switches to the pressed look.
 			if ( (e.Button & MouseButtons.Left) != MouseButtons.Left )
+			{
+				base.OnMouseDown(e);
 				return;
+			}
             
 			state=State.MouseDown;
 			Invalidate();
