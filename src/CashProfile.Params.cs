@@ -26,6 +26,9 @@ namespace QuaneRen.MP2003.CashDesk.Globals
                 this.bPvgTable = bPvgTable;
                 this.cashProfileId = cashProfileId;
                 this.sareaRow = sareaRow;
+                // The cached reports belong to the tables loaded before, so they are read anew.
+                avansOutTemplate = null;
+                warrantyTemplate = null;
                 _currencyPer10.Clear();
                 _currencyPer100.Clear();
                 string gtin = GetStringParameter(CashSPvg.GlobalTradeItemNumber);

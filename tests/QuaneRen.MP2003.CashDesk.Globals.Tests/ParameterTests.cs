@@ -204,7 +204,8 @@ namespace QuaneRen.MP2003.CashDesk.Globals.Tests
             TestDatabase data = TestDatabase.Sample();
             Blob(data, (int)CashBPvg.AvansOutTemplate, new byte[] { 1, 2 });
             Blob(data, (int)CashBPvg.WarrantyTemplate, new byte[] { 3 });
-            CashProfile.CashParameters parameters = data.Load().Parameters;
+            CashProfile profile = data.Load();
+            CashProfile.CashParameters parameters = profile.Parameters;
 
             TfrxReportClass avans = (TfrxReportClass)parameters.AvansOutTemplate;
             Assert.Equal(new byte[] { 1, 2 }, avans.Report);
@@ -217,8 +218,10 @@ namespace QuaneRen.MP2003.CashDesk.Globals.Tests
             Assert.NotSame(fresh, parameters.WarrantyTemplateNew);
             Assert.Equal(new byte[] { 3 }, fresh.Report);
 
-            Assert.Null(TestDatabase.Sample().Load().Parameters.AvansOutTemplate);
-            Assert.Null(TestDatabase.Sample().Load().Parameters.WarrantyTemplateNew);
+            profile.LoadSettings(TestDatabase.Sample().Write(TestDatabase.NewFile()));
+            Assert.Null(parameters.AvansOutTemplate);
+            Assert.Null(parameters.WarrantyTemplate);
+            Assert.Null(parameters.WarrantyTemplateNew);
         }
 
         [Fact]
