@@ -211,16 +211,16 @@ namespace QuaneRen.MP2003.CashDesk.Globals
         public class DevicesProfile
         {
             private CashProfileDataSet dataProfile;
-            private int prifileId;
+            private int profileId;
             /// <summary>
             /// Инициализация базы.
             /// </summary>
             /// <param name="dataProfile">База.</param>
-            /// <param name="prifileId">Ключ профиля.</param>
-            public DevicesProfile(CashProfileDataSet dataProfile, int prifileId)
+            /// <param name="profileId">Ключ профиля.</param>
+            public DevicesProfile(CashProfileDataSet dataProfile, int profileId)
             {
                 this.dataProfile = dataProfile;
-                this.prifileId = prifileId;
+                this.profileId = profileId;
             }
 
             /// <summary>
@@ -310,7 +310,7 @@ namespace QuaneRen.MP2003.CashDesk.Globals
                 // Rows from another profile, and rows that are already deleted, are ignored.
                 CashProfileDataSet.LOCALCASHDEVICERow deviceRow = dataProfile.LOCALCASHDEVICE.FindByLOCALCASHDEVICEID(deviceId);
                 if ((deviceRow != null) &&
-                    (deviceRow.LOCALCASHPROFILEID == prifileId) &&
+                    (deviceRow.LOCALCASHPROFILEID == profileId) &&
                     (deviceRow.RowState != DataRowState.Deleted))
                 {
                     deviceRow.Delete();
@@ -329,7 +329,7 @@ namespace QuaneRen.MP2003.CashDesk.Globals
                     foreach (CashProfileDataSet.LOCALCASHDEVICERow deviceRow in dataProfile.LOCALCASHDEVICE)
                     {
                         if ((deviceRow.RowState != DataRowState.Deleted) &&
-                           (deviceRow.LOCALCASHPROFILEID == prifileId))
+                           (deviceRow.LOCALCASHPROFILEID == profileId))
                         {
                             Device device = CreateDevice(deviceRow);
                             if (device.DeviceType != DeviceType.WinPrinter)
@@ -353,7 +353,7 @@ namespace QuaneRen.MP2003.CashDesk.Globals
                 // The device must exist, belong to this profile and not be marked deleted.
                 // Otherwise the profile load error is thrown.
                 if ((deviceRow == null) ||
-                   (deviceRow.LOCALCASHPROFILEID != prifileId) ||
+                   (deviceRow.LOCALCASHPROFILEID != profileId) ||
                    (deviceRow.RowState == DataRowState.Deleted))
                 {
                     throw new MPProfileException(CashDeskGlobalsStings.GetString(1004), MPProfileException.ProfileExceptionType.LoadLocalProfile);
@@ -396,7 +396,7 @@ namespace QuaneRen.MP2003.CashDesk.Globals
                 {
                     CashProfileDataSet.LOCALCASHDEVICERow deviceRow = dataProfile.LOCALCASHDEVICE.FindByLOCALCASHDEVICEID(deviceId);
                     if ((deviceRow == null) ||
-                       (deviceRow.LOCALCASHPROFILEID != prifileId) ||
+                       (deviceRow.LOCALCASHPROFILEID != profileId) ||
                        (deviceRow.RowState == DataRowState.Deleted))
                     {
                         throw new MPProfileException(CashDeskGlobalsStings.GetString(1004), MPProfileException.ProfileExceptionType.LoadLocalProfile);
@@ -415,7 +415,7 @@ namespace QuaneRen.MP2003.CashDesk.Globals
                 // Adds no parameter rows. The device starts with its driver defaults until
                 // EditDevice is called.
                 dataProfile.LOCALCASHDEVICE.AddLOCALCASHDEVICERow(
-                    dataProfile.LOCALCASHPROFILE.FindByLOCALCASHPROFILEID(prifileId),
+                    dataProfile.LOCALCASHPROFILE.FindByLOCALCASHPROFILEID(profileId),
                     deviceName,
                     deviceType.ToString(),
                     defaultPort.Type.ToString(),
@@ -430,7 +430,7 @@ namespace QuaneRen.MP2003.CashDesk.Globals
             public Device AddDevice(Device device, Parameter[] parameters)
             {
                 CashProfileDataSet.LOCALCASHDEVICERow deviceRow = dataProfile.LOCALCASHDEVICE.NewLOCALCASHDEVICERow();
-                deviceRow.LOCALCASHPROFILERow = dataProfile.LOCALCASHPROFILE.FindByLOCALCASHPROFILEID(prifileId);
+                deviceRow.LOCALCASHPROFILERow = dataProfile.LOCALCASHPROFILE.FindByLOCALCASHPROFILEID(profileId);
                 deviceRow.DEVICENAME = device.DeviceName;
                 deviceRow.DEVICETYPE = device.DeviceType.ToString();
                 deviceRow.PORTTYPE = device.DevicePort.Type.ToString();
@@ -660,17 +660,17 @@ namespace QuaneRen.MP2003.CashDesk.Globals
         {
             private CashProfileDataSet dataProfile;
             private CashProfile currentProfile;
-            private int prifileId;
+            private int profileId;
             /// <summary>
             /// Инициализация полей.
             /// </summary>
             /// <param name="dataProfile">База.</param>
-            /// <param name="prifileId">Ключ профиля.</param>
+            /// <param name="profileId">Ключ профиля.</param>
             /// <param name="currentProfile">Текущий профиль.</param>
-            public SubsystemsProfile(CashProfileDataSet dataProfile, int prifileId, CashProfile currentProfile)
+            public SubsystemsProfile(CashProfileDataSet dataProfile, int profileId, CashProfile currentProfile)
             {
                 this.dataProfile = dataProfile;
-                this.prifileId = prifileId;
+                this.profileId = profileId;
                 this.currentProfile = currentProfile;
             }
             /// <summary>
@@ -682,10 +682,10 @@ namespace QuaneRen.MP2003.CashDesk.Globals
             {
                 // Any existing link for this device and subsystem is removed outright, rather than
                 // marked deleted, before a new one is added. This keeps the key pair unique.
-                CashProfileDataSet.LOCALCASHSYSTYPERow deviceSybRow = dataProfile.LOCALCASHSYSTYPE.FindByLOCALCASHDEVICEIDLOCALCASHSYSTYPEID(deviceId, subsystem.ToString());
-                if (deviceSybRow != null)
+                CashProfileDataSet.LOCALCASHSYSTYPERow deviceSubsystemRow = dataProfile.LOCALCASHSYSTYPE.FindByLOCALCASHDEVICEIDLOCALCASHSYSTYPEID(deviceId, subsystem.ToString());
+                if (deviceSubsystemRow != null)
                 {
-                    dataProfile.LOCALCASHSYSTYPE.RemoveLOCALCASHSYSTYPERow(deviceSybRow);
+                    dataProfile.LOCALCASHSYSTYPE.RemoveLOCALCASHSYSTYPERow(deviceSubsystemRow);
                 }
                 dataProfile.LOCALCASHSYSTYPE.AddLOCALCASHSYSTYPERow(
                     dataProfile.LOCALCASHDEVICE.FindByLOCALCASHDEVICEID(deviceId),
@@ -698,12 +698,12 @@ namespace QuaneRen.MP2003.CashDesk.Globals
             /// <param name="subsystem">Код подсистемы.</param>
             public void DeleteDevice(int deviceId, Const.Subsystems subsystem)
             {
-                CashProfileDataSet.LOCALCASHSYSTYPERow deviceSybRow = dataProfile.LOCALCASHSYSTYPE.FindByLOCALCASHDEVICEIDLOCALCASHSYSTYPEID(deviceId, subsystem.ToString());
-                if (deviceSybRow != null)
+                CashProfileDataSet.LOCALCASHSYSTYPERow deviceSubsystemRow = dataProfile.LOCALCASHSYSTYPE.FindByLOCALCASHDEVICEIDLOCALCASHSYSTYPEID(deviceId, subsystem.ToString());
+                if (deviceSubsystemRow != null)
                 {
                     // Marks the link deleted. GetDevicesFromBase skips such rows, and the deletion
                     // can still be saved.
-                    deviceSybRow.Delete();
+                    deviceSubsystemRow.Delete();
                 }
             }
             /// <summary>
@@ -719,7 +719,7 @@ namespace QuaneRen.MP2003.CashDesk.Globals
                 foreach (CashProfileDataSet.LOCALCASHDEVICERow row in dataProfile.LOCALCASHDEVICE)
                 {
                     if ((row.RowState != DataRowState.Deleted) &&
-                       (row.LOCALCASHPROFILEID == prifileId))
+                       (row.LOCALCASHPROFILEID == profileId))
                     {
                         foreach (CashProfileDataSet.LOCALCASHSYSTYPERow type in row.GetLOCALCASHSYSTYPERows())
                         {
@@ -751,7 +751,7 @@ namespace QuaneRen.MP2003.CashDesk.Globals
                 foreach (CashProfileDataSet.LOCALCASHDEVICERow row in dataProfile.LOCALCASHDEVICE)
                 {
                     if ((row.RowState != DataRowState.Deleted) &&
-                       (row.LOCALCASHPROFILEID == prifileId))
+                       (row.LOCALCASHPROFILEID == profileId))
                     {
                         DeviceType cDeviceType = (DeviceType)Enum.Parse(typeof(DeviceType), row.DEVICETYPE, true);
                         if (cDeviceType == deviceType)

@@ -34,9 +34,9 @@ namespace QuaneRen.MP2003.CashDesk.Globals
                 string gtin = GetStringParameter(CashSPvg.GlobalTradeItemNumber);
                 string batch = GetStringParameter(CashSPvg.BatchNumber);
                 string serialNumber = GetStringParameter(CashSPvg.SerialNumber);
-                string chestnyzhnakBoxNumber = GetStringParameter(CashSPvg.ChestnyznakPackageNumber);
-                string chestnyzhnakItemNumber = GetStringParameter(CashSPvg.ChestnyznakItemNumber);
-                string combinedRegexp = gtin + batch + serialNumber + chestnyzhnakBoxNumber + chestnyzhnakItemNumber;
+                string chestnyznakPackageNumber = GetStringParameter(CashSPvg.ChestnyznakPackageNumber);
+                string chestnyznakItemNumber = GetStringParameter(CashSPvg.ChestnyznakItemNumber);
+                string combinedRegexp = gtin + batch + serialNumber + chestnyznakPackageNumber + chestnyznakItemNumber;
                 
                 if (!string.IsNullOrEmpty(combinedRegexp.Trim()))
                 {
@@ -116,9 +116,9 @@ namespace QuaneRen.MP2003.CashDesk.Globals
 
                 try
                 {
-                    int? useDircetions = GetNumberParameter(CashPvg.CheckUserByDirection);
+                    int? useDirections = GetNumberParameter(CashPvg.CheckUserByDirection);
 
-                    if (useDircetions == 1)
+                    if (useDirections == 1)
                     {
                         string directionsConfigName = ".\\DipMarket\\direction.xml";
                         if (File.Exists(directionsConfigName))
@@ -126,10 +126,10 @@ namespace QuaneRen.MP2003.CashDesk.Globals
                             DirectionInfoXml directions;
                             System.Xml.Serialization.XmlSerializer xmlSerializer = new XmlSerializer(typeof(DirectionInfoXml));
 
-                            using (TextReader textWriter = new StringReader(File.ReadAllText(directionsConfigName)))
+                            using (TextReader textReader = new StringReader(File.ReadAllText(directionsConfigName)))
                             {
-                                directions = xmlSerializer.Deserialize(textWriter) as DirectionInfoXml;
-                                textWriter.Close();
+                                directions = xmlSerializer.Deserialize(textReader) as DirectionInfoXml;
+                                textReader.Close();
                             }
 
                             foreach (DirectionInfo directionInfo in directions.DirectionInfos)

@@ -308,7 +308,7 @@ namespace QuaneRen.MP2003.CashDesk.Globals
 		{
 			get
 			{
-				return this.сolors;
+				return this.colors;
 			}
 		}
 		/// <summary>
@@ -636,11 +636,11 @@ namespace QuaneRen.MP2003.CashDesk.Globals
                     // non-deleted currencies; otherwise currencyName stays as before.
                     if (currencyId != null)
                     {
-                        foreach (CashProfileDataSet.CURRENCYRow currecyRow in profileData.CURRENCY)
+                        foreach (CashProfileDataSet.CURRENCYRow currencyRow in profileData.CURRENCY)
                         {
-                            if (currecyRow.CURRENCYID == currencyId.Value)
+                            if (currencyRow.CURRENCYID == currencyId.Value)
                             {
-                                currencyName = currecyRow.CURRENCYSNAME;
+                                currencyName = currencyRow.CURRENCYSNAME;
                                 Money.CurrencyId = currencyId.Value;
                             }
                         }
@@ -727,7 +727,7 @@ namespace QuaneRen.MP2003.CashDesk.Globals
 
 				//-инициализируем классы с конфигурацией профиля
                 this.hallProfile.Init(profileData.HALL);
-                this.сolors.Init(profileData.CASHPROFILECOLOR);
+                this.colors.Init(profileData.CASHPROFILECOLOR);
                 this.fastKeys.Init(profileData.CASHPROFILEKEY);
                 // When the sales area is ignored, SAREA is empty and the parameters receive null
                 // instead of a sales area row.
@@ -778,7 +778,7 @@ namespace QuaneRen.MP2003.CashDesk.Globals
 		private CashProfileDataSet.LOCALCASHPROFILERow currentProfile;
 		private DevicesProfile devices;
 		private SubsystemsProfile subsystems;
-		private CashColor сolors = new CashColor();
+		private CashColor colors = new CashColor();
 		private CashFastKey fastKeys = new CashFastKey();
         private CashierInfo cashier = new CashierInfo();
         private CashParameters parameters = new CashParameters();

@@ -57,7 +57,7 @@ namespace QuaneRen.MP2003.CashDesk.Globals.Forms
         	}
             set
             {
-                uint procent=0;
+                uint percent=0;
                 // The separator comes from the current thread culture, so typed input must use
                 // that same character.
                 string decimalSeparator=System.Threading.Thread.CurrentThread.CurrentCulture.NumberFormat.NumberDecimalSeparator;
@@ -68,29 +68,29 @@ namespace QuaneRen.MP2003.CashDesk.Globals.Forms
                     if(value==decimalSeparator)
                         value=value.Insert(0,"0");
 
-                    int tmpIndex=value.IndexOf(decimalSeparator);
+                    int separatorIndex=value.IndexOf(decimalSeparator);
                     // A second separator is rejected.
-                    if((tmpIndex!=-1)&&(value.IndexOf(decimalSeparator,tmpIndex+1)!=-1))
+                    if((separatorIndex!=-1)&&(value.IndexOf(decimalSeparator,separatorIndex+1)!=-1))
                         return;
     
                     // More than two digits after the separator are rejected, so "12.345" stops at
                     // "12.34".
-                    if((tmpIndex!=-1)&&((value.Length-tmpIndex)>3))
+                    if((separatorIndex!=-1)&&((value.Length-separatorIndex)>3))
                         return;
 
                     // The number passed to Percent is the entry times 100. For example, "12.5"
                     // gives 1250.
-                    procent=System.Convert.ToUInt32(Convert.ToDecimal(value)*100);
-	                if(Percent.MaxValue<procent)
+                    percent=System.Convert.ToUInt32(Convert.ToDecimal(value)*100);
+	                if(Percent.MaxValue<percent)
 		                return;
                 }
 
                 // A MaxPercentValue of zero means no limit. Otherwise any value above it is
                 // rejected.
-                if((new Percent(procent)>maxPercentValue)&&(maxPercentValue!=new Percent(0)))
+                if((new Percent(percent)>maxPercentValue)&&(maxPercentValue!=new Percent(0)))
                     return;
                                  
-                PercentValue=new Percent(procent);
+                PercentValue=new Percent(percent);
                 // Must come after the PercentValue assignment, because that setter clears
                 // percentText.
                 percentText=value;
