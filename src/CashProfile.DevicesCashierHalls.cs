@@ -356,7 +356,7 @@ namespace QuaneRen.MP2003.CashDesk.Globals
                    (deviceRow.LOCALCASHPROFILEID != profileId) ||
                    (deviceRow.RowState == DataRowState.Deleted))
                 {
-                    throw new MPProfileException(CashDeskGlobalsStings.GetString(1004), MPProfileException.ProfileExceptionType.LoadLocalProfile);
+                    throw new MPProfileException(CashDeskGlobalsStings.GetString((int)Message.Error.LocalDeviceNotFound), MPProfileException.ProfileExceptionType.LoadLocalProfile);
                 }
                 deviceRow.PORTTYPE = devicePort.Type.ToString();
                 deviceRow.PORTNUMBER = devicePort.Number;
@@ -399,7 +399,7 @@ namespace QuaneRen.MP2003.CashDesk.Globals
                        (deviceRow.LOCALCASHPROFILEID != profileId) ||
                        (deviceRow.RowState == DataRowState.Deleted))
                     {
-                        throw new MPProfileException(CashDeskGlobalsStings.GetString(1004), MPProfileException.ProfileExceptionType.LoadLocalProfile);
+                        throw new MPProfileException(CashDeskGlobalsStings.GetString((int)Message.Error.LocalDeviceNotFound), MPProfileException.ProfileExceptionType.LoadLocalProfile);
                     }
                     return CreateDevice(deviceRow);
                 }
@@ -465,7 +465,7 @@ namespace QuaneRen.MP2003.CashDesk.Globals
                     case PortType.WinPrinter: devicePort = new Port(portType); break;
                     case PortType.SPECHARD: devicePort = new Port(portType, row.PORTNUMBER); break;
                     default:
-                        throw new MPProfileException(CashDeskGlobalsStings.GetString(1090), MPProfileException.ProfileExceptionType.LoadLocalProfile);
+                        throw new MPProfileException(CashDeskGlobalsStings.GetString((int)Message.Error.DeviceTypeNotFound), MPProfileException.ProfileExceptionType.LoadLocalProfile);
                 }
                 // The device type is parsed after the port, so a bad port type is reported first.
                 DeviceType deviceType = (DeviceType)Enum.Parse(typeof(DeviceType), row.DEVICETYPE, true);

@@ -97,7 +97,7 @@ namespace QuaneRen.MP2003.CashDesk.Globals
             {
                 get
                 {
-                    String returnValue = CashDeskGlobalsStings.GetString(2638);
+                    String returnValue = CashDeskGlobalsStings.GetString((int)Message.Info.BonusPaymentSum);
                     if (sPvgTable == null)
                     {
                         return returnValue;
@@ -116,7 +116,7 @@ namespace QuaneRen.MP2003.CashDesk.Globals
             {
                 get
                 {
-                    String returnValue = CashDeskGlobalsStings.GetString(2637);
+                    String returnValue = CashDeskGlobalsStings.GetString((int)Message.Info.ClientBonuses);
                     if (sPvgTable == null)
                     {
                         return returnValue;
@@ -135,7 +135,7 @@ namespace QuaneRen.MP2003.CashDesk.Globals
             {
                 get
                 {
-                    String returnValue = CashDeskGlobalsStings.GetString(2636);
+                    String returnValue = CashDeskGlobalsStings.GetString((int)Message.Info.Bonuses);
                     if (sPvgTable == null)
                     {
                         return returnValue;
@@ -205,13 +205,13 @@ namespace QuaneRen.MP2003.CashDesk.Globals
             }
 
             /// <summary>
-            /// Key 26, falls back to localized string 2678.
+            /// Key 26, falls back to a localized text.
             /// </summary>
             public String ReceiptNumberForNoFiscalReceipt
             {
                 get
                 {
-                    String returnValue = CashDeskGlobalsStings.GetString(2678);
+                    String returnValue = CashDeskGlobalsStings.GetString((int)Message.Info.ReceiptNumberForNoFiscalReceipt);
                     if (sPvgTable == null)
                     {
                         return returnValue;
@@ -227,13 +227,13 @@ namespace QuaneRen.MP2003.CashDesk.Globals
             }
 
             /// <summary>
-            /// Key 27, falls back to localized string 2679.
+            /// Key 27, falls back to a localized text.
             /// </summary>
             public String ReceiptNumberForNoFiscalRefundReceipt
             {
                 get
                 {
-                    String returnValue = CashDeskGlobalsStings.GetString(2679);
+                    String returnValue = CashDeskGlobalsStings.GetString((int)Message.Info.ReceiptNumberForNoFiscalRefundReceipt);
                     if (sPvgTable == null)
                     {
                         return returnValue;
@@ -552,22 +552,22 @@ namespace QuaneRen.MP2003.CashDesk.Globals
                         returnValue += "Up";
                         break;
                     case Keys.Up:
-                        returnValue += CashDeskGlobalsStings.GetString(2248);
+                        returnValue += CashDeskGlobalsStings.GetString((int)Message.Info.Up);
                         break;
                     case Keys.Down:
-                        returnValue += CashDeskGlobalsStings.GetString(2249);
+                        returnValue += CashDeskGlobalsStings.GetString((int)Message.Info.Down);
                         break;
                     case Keys.Right:
-                        returnValue += CashDeskGlobalsStings.GetString(2250);
+                        returnValue += CashDeskGlobalsStings.GetString((int)Message.Info.Right);
                         break;
                     case Keys.Left:
-                        returnValue += CashDeskGlobalsStings.GetString(2251);
+                        returnValue += CashDeskGlobalsStings.GetString((int)Message.Info.Left);
                         break;
                     case Keys.Space:
-                        returnValue += CashDeskGlobalsStings.GetString(2252);
+                        returnValue += CashDeskGlobalsStings.GetString((int)Message.Info.Space);
                         break;
                     case Keys.Back:
-                        returnValue += CashDeskGlobalsStings.GetString(2904);
+                        returnValue += CashDeskGlobalsStings.GetString((int)Message.Info.Back);
                         break;
                     default:
                         // Any key not listed shows its enum name as is, for example Keys.F5 gives

@@ -218,7 +218,7 @@ namespace QuaneRen.MP2003.CashDesk.Globals
                 // When no profile matches, the first entry is used; after a local load that is the
                 // -1 entry. An empty list yields a new -1 entry.
                 if (OnlineProfiles.Length > 0) return OnlineProfiles[0];
-                return new OnlineProfile(CashDeskGlobalsStings.GetString(2600), -1);
+                return new OnlineProfile(CashDeskGlobalsStings.GetString((int)Message.Info.DefaultOnlineProfileDescription), -1);
 			}
 			set
 			{
@@ -516,7 +516,7 @@ namespace QuaneRen.MP2003.CashDesk.Globals
 			catch(MPException ex)
 			{
 				Log.Write(ex, this);
-				throw new MPProfileException(CashDeskGlobalsStings.GetString(1002), ex, MPProfileException.ProfileExceptionType.SaveLocalProfile);
+				throw new MPProfileException(CashDeskGlobalsStings.GetString((int)Message.Error.SaveLocalProfile), ex, MPProfileException.ProfileExceptionType.SaveLocalProfile);
 			}
 		}
 
@@ -555,7 +555,7 @@ namespace QuaneRen.MP2003.CashDesk.Globals
                 this.onlineProfiles.Clear();
                 // The first entry, with id -1, stands for "no online profile";
                 // OnlineProfileLocalValue falls back to it when nothing else matches.
-                this.onlineProfiles.Add(new OnlineProfile(CashDeskGlobalsStings.GetString(2600), -1));
+                this.onlineProfiles.Add(new OnlineProfile(CashDeskGlobalsStings.GetString((int)Message.Info.DefaultOnlineProfileDescription), -1));
                 foreach (CashProfileDataSet.CASHPROFILERow onlineProfileRow in profileData.CASHPROFILE)
                 {
                     // Rows marked deleted on the server (DELFLAG other than 0) are not offered in
@@ -575,7 +575,7 @@ namespace QuaneRen.MP2003.CashDesk.Globals
 				// load.
 				this.profileData = null;
 				Log.Write(ex, this);
-				throw new MPProfileException(CashDeskGlobalsStings.GetString(1001), ex,  MPProfileException.ProfileExceptionType.LoadLocalProfile);
+				throw new MPProfileException(CashDeskGlobalsStings.GetString((int)Message.Error.LoadLocalProfile), ex,  MPProfileException.ProfileExceptionType.LoadLocalProfile);
 			}
 			// This sits outside the try block, so a missing active profile throws
 			// MPProfileException of type LoadLocalProfile without being logged here.
@@ -600,7 +600,7 @@ namespace QuaneRen.MP2003.CashDesk.Globals
                     {
                         // An unknown or deleted sales area stops the load. The throw is inside the
                         // try block, so it reaches the caller wrapped as LoadOnlineProfile.
-                        throw new MPProfileException(CashDeskGlobalsStings.GetString(1006), MPProfileException.ProfileExceptionType.DataOnlineProfile);
+                        throw new MPProfileException(CashDeskGlobalsStings.GetString((int)Message.Error.DataOnlineProfile), MPProfileException.ProfileExceptionType.DataOnlineProfile);
                     }
                     profileData.Merge(sareaTable, false, MissingSchemaAction.Ignore);
                     profileData.Merge(dataBase.GetDir(SyncConst.Firm.TableName,
@@ -669,7 +669,7 @@ namespace QuaneRen.MP2003.CashDesk.Globals
                     }
                     if (profileData.CASHPROFILE.Count == 0)
                     {
-                        throw new MPProfileException(CashDeskGlobalsStings.GetString(1006), MPProfileException.ProfileExceptionType.DataOnlineProfile);
+                        throw new MPProfileException(CashDeskGlobalsStings.GetString((int)Message.Error.DataOnlineProfile), MPProfileException.ProfileExceptionType.DataOnlineProfile);
                     }
                 }
                 //цвета
@@ -744,7 +744,7 @@ namespace QuaneRen.MP2003.CashDesk.Globals
 			catch(MPException ex)
 			{
 				Log.Write(ex, this);
-				throw new MPProfileException(CashDeskGlobalsStings.GetString(1005), ex, MPProfileException.ProfileExceptionType.LoadOnlineProfile);
+				throw new MPProfileException(CashDeskGlobalsStings.GetString((int)Message.Error.LoadOnlineProfile), ex, MPProfileException.ProfileExceptionType.LoadOnlineProfile);
 			}
 		}
 		#endregion
@@ -839,7 +839,7 @@ namespace QuaneRen.MP2003.CashDesk.Globals
 			}
 			if (this.currentProfile == null)
 			{
-				throw new MPProfileException(CashDeskGlobalsStings.GetString(1001), MPProfileException.ProfileExceptionType.LoadLocalProfile);
+				throw new MPProfileException(CashDeskGlobalsStings.GetString((int)Message.Error.LoadLocalProfile), MPProfileException.ProfileExceptionType.LoadLocalProfile);
 			}
 		}
 
@@ -898,7 +898,7 @@ namespace QuaneRen.MP2003.CashDesk.Globals
 			{
 				this.profileData = new CashProfileDataSet();
 			}
-			string profileName = CashDeskGlobalsStings.GetString(1);
+			string profileName = CashDeskGlobalsStings.GetString((int)Message.Msg.NewProfile);
 			// The first free name is tried plain, then with a suffix counting up from 1; for
 			// example, if the plain name and its suffix-1 variant are both taken, the suffix-2
 			// variant is used.
@@ -915,7 +915,7 @@ namespace QuaneRen.MP2003.CashDesk.Globals
 						&& I_Profile.LOCALCASHPROFILENAME == profileName)
 					{
 						profileNameIsFree = false;
-						profileName = CashDeskGlobalsStings.GetString(1) + I_NameNo.ToString();
+						profileName = CashDeskGlobalsStings.GetString((int)Message.Msg.NewProfile) + I_NameNo.ToString();
 						I_NameNo++;
 						break;
 					}
