@@ -650,7 +650,7 @@ namespace QuaneRen.MP2003.CashDesk.Globals
             /// <returns>Результат сравнения.</returns>
             public bool Equals(Device obj)
             {
-                return ((object)obj != null)&&(this.idDevice.Equals(obj.idDevice));
+                return this.idDevice.Equals(obj.idDevice);
             }
         }
         /// <summary>

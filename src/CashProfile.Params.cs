@@ -206,8 +206,7 @@ namespace QuaneRen.MP2003.CashDesk.Globals
                     return value;
                 }
                 MemoryStream memStream = new MemoryStream(row.CASHPROFILEBPVGVALUE);
-                Image sarea = Image.FromStream(memStream);
-                return sarea;
+                return Image.FromStream(memStream);
             }
 
             public byte[] GetBinaryParameter(CashBPvg pvg)
@@ -449,8 +448,7 @@ namespace QuaneRen.MP2003.CashDesk.Globals
                     }
                     MemoryStream memStream = new MemoryStream(row.CASHPROFILEBPVGVALUE);
                     BinaryFormatter bf = new BinaryFormatter();
-                    CashCalculatorData valueTemp = (CashCalculatorData)bf.Deserialize(memStream);
-                    return valueTemp;
+                    return (CashCalculatorData)bf.Deserialize(memStream);
                 }
             }
 

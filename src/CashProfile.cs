@@ -468,9 +468,7 @@ namespace QuaneRen.MP2003.CashDesk.Globals
 		/// <param name="localProfileId">Идентификатор настроек, которые необходимо загрузить</param>
         public void LoadSettings(IMPDataBase dataBase, CashProfileDataSet cashProfileDataSet, int localProfileId)
         {
-            var ignoreSarea = false;
-            var loadHall = true;
-            LoadSettings(dataBase, cashProfileDataSet, localProfileId, ignoreSarea, loadHall);
+            LoadSettings(dataBase, cashProfileDataSet, localProfileId, ignoreSarea: false, loadHall: true);
         }
         public void LoadSettings(IMPDataBase dataBase, CashProfileDataSet cashProfileDataSet, int localProfileId, bool ignoreSarea, bool loadHall)
         {
@@ -828,7 +826,7 @@ namespace QuaneRen.MP2003.CashDesk.Globals
 					// With an id, only that row matches and ISACTIVE is ignored; without an id,
 					// the first active row wins.
 					if (profileId.HasValue && I_Profile.LOCALCASHPROFILEID == profileId.Value
-						|| (profileId == null && I_Profile.ISACTIVE == (short)1))
+						|| (profileId == null && I_Profile.ISACTIVE == 1))
 					{
 						this.currentProfile = I_Profile;
 						this.devices = new DevicesProfile(this.profileData, I_Profile.LOCALCASHPROFILEID);
@@ -878,11 +876,11 @@ namespace QuaneRen.MP2003.CashDesk.Globals
 					if (this.currentProfile == null)
 					{
 						this.currentProfile = I_Profile;
-						I_Profile.ISACTIVE = (short)1;
+						I_Profile.ISACTIVE = 1;
 					}
 					else
 					{
-						I_Profile.ISACTIVE = (short)0;
+						I_Profile.ISACTIVE = 0;
 					}
 				}
 			}
@@ -923,7 +921,7 @@ namespace QuaneRen.MP2003.CashDesk.Globals
 			}
 			CashProfileDataSet.LOCALCASHPROFILERow newProfileRow = this.profileData.LOCALCASHPROFILE.NewLOCALCASHPROFILERow();
 			newProfileRow.LOCALCASHPROFILENAME = profileName;
-			newProfileRow.ISACTIVE = (short) 1;
+			newProfileRow.ISACTIVE = 1;
 			// Without a current profile, fixed defaults are used; otherwise the connection and
 			// sales area values are copied from the current profile.
 			if (this.currentProfile == null)

@@ -101,11 +101,10 @@ namespace QuaneRen.MP2003.CashDesk.Globals.Forms
                     }
                 }
 
-                decimal decimalValue = decValue;
-				if(decimalValue > MaxDecimalValue && MaxDecimalValue != 0)
+				if(decValue > MaxDecimalValue && MaxDecimalValue != 0)
 					return;
 				
-				SetDecimalValue(decimalValue);
+				SetDecimalValue(decValue);
 				
 				// Text shows the typed amount, while DecimalValue holds it rounded to MinMoney, so
 				// the two can differ.
@@ -145,11 +144,9 @@ namespace QuaneRen.MP2003.CashDesk.Globals.Forms
 
         public void AddString(string message)
         {
-            string s = message;
-            for (int i = 0; i < (s.Length); i++)
+            for (int i = 0; i < message.Length; i++)
             {
-                char chr = s[i];
-                AddSymbol(chr);
+                AddSymbol(message[i]);
             }
         }
 

@@ -18,7 +18,7 @@ namespace QuaneRen.MP2003.CashDesk.Globals.Forms
             // The UI culture is switched only when a settings path is set. The change applies to
             // the whole current thread, not just this form.
             if(FileSettings.SettingsPath!="")
-                Thread.CurrentThread.CurrentUICulture=new System.Globalization.CultureInfo(FileSettings.GetString(Const.FileSetting.Culture.ToString(),""));
+                Thread.CurrentThread.CurrentUICulture=new System.Globalization.CultureInfo(FileSettings.GetString(Const.FileSetting.Culture,""));
 
             string locAssemb = "QuaneRen.MP2003.CashDesk.CashDeskStrings";
             // Strings are loaded from the assembly that called this constructor, so the resource
