@@ -119,13 +119,13 @@ namespace QuaneRen.MP2003.CashDesk.Globals.Forms
 
 				if (value != "") 
 				{
-					// если только разделитель целой и дробной c€сти€ без целой части
+					// если только разделитель целой и дробной cястия без целой части
 					if (value == dec_point)
 					{
 						value = value.Insert(0, "0");
 					}
 
-					// получение позиции раздел€ющего символа
+					// получение позиции разделяющего символа
 					int posDecPoint = value.IndexOf(dec_point);
 
 					// A second decimal separator rejects the keystroke; the previous text and
@@ -135,7 +135,7 @@ namespace QuaneRen.MP2003.CashDesk.Globals.Forms
 						return;
 					}
 
-					//≈сли указан разделитель дробной части
+					//Если указан разделитель дробной части
 					if (posDecPoint != -1 && ((value.Length - posDecPoint) > 3))
 					{
 						return;
@@ -158,7 +158,7 @@ namespace QuaneRen.MP2003.CashDesk.Globals.Forms
 				// The entered amount becomes minor units: "12.5" gives 1250.
 				temp = new Money(result * 100);
 			
-				//дл€ отслеживани€ макимальной суммы
+				//для отслеживания макимальной суммы
 				if (temp > maxMoneyValue && maxMoneyValue != new Money(0))
 				{
 					return;
@@ -227,7 +227,7 @@ namespace QuaneRen.MP2003.CashDesk.Globals.Forms
 
 		private void SetMoneyValue(Money sum)
 		{
-			//дл€ отслеживани€ макимальной суммы
+			//для отслеживания макимальной суммы
 			if (sum > maxMoneyValue && maxMoneyValue != new Money(0))
 			{
 				return;
@@ -256,7 +256,7 @@ namespace QuaneRen.MP2003.CashDesk.Globals.Forms
 
 			switch (symbol)
 			{
-				// разделител€
+				// разделителя
 				case ',':
 				case '.':
 				{

@@ -147,7 +147,7 @@ namespace QuaneRen.MP2003.CashDesk.Globals.Forms
 						value = value.Insert(0, "0");
 					}
 
-					// получение позиции раздел€ющего символа
+					// получение позиции разделяющего символа
 					int posDecPoint = value.IndexOf(dec_point);
 
 					if (posDecPoint != -1 && value.IndexOf(dec_point, posDecPoint + 1) != -1)
@@ -155,7 +155,7 @@ namespace QuaneRen.MP2003.CashDesk.Globals.Forms
 						return;
 					}
 
-					//≈сли указан разделитель дробной части
+					//Если указан разделитель дробной части
 					if (posDecPoint != -1 && ((value.Length - posDecPoint) > 4))
 					{
 						return;
@@ -163,15 +163,15 @@ namespace QuaneRen.MP2003.CashDesk.Globals.Forms
 
 					int valueLength = posDecPoint == -1 ? value.Length : posDecPoint;
 
-					// если больше допустимой длины Ќј
+					// если больше допустимой длины НА
 					if ((uint.MaxValue.ToString().Length - 3) <= valueLength)
 					{
 						return;
 					}
 
-					// если значение с точки зрени€ цифровых стандарьт€
+					// если значение с точки зрения цифровых стандарьтя
 					// соответствует логической интерпретации введенной строки
-					// (например, не позвол€ет вводить разделитель дробной части, если тип
+					// (например, не позволяет вводить разделитель дробной части, если тип
 					// без дробной части
 					if (!Quantity.IsCorrectDecimalString(value, QuantityValue.Type, QuantityValue.PartialType))
 					{
@@ -182,7 +182,7 @@ namespace QuaneRen.MP2003.CashDesk.Globals.Forms
 			
 					if (Quantity.IsCorrect(result, QuantityValue.Type, QuantityValue.PartialType))
 					{
-						//дл€ отслеживани€ макимальной суммы
+						//для отслеживания макимальной суммы
 						Quantity temp = new Quantity(result, QuantityValue.Type, QuantityValue.PartialType);
 						// Over the maximum only isCommitQuantity drops to false; the text and
 						// value keep their earlier state.
