@@ -23,1735 +23,1735 @@ namespace QuaneRen.MP2003.CashDesk.Globals
 				// The short key label depends only on the key and not on the action. It is worked
 				// out once here, so it is set the same way for listed and unlisted actions.
 				this.shortDescription = GetShortDescription( key );
-				// Each case looks up a pair of resource ids, productId_N for the short name and
-				// extProductId_N for the help text, with the same N in both. The enum value is
-				// cast to int because GetString takes an int id. N does not follow the order of
-				// the cases. Some numbers are skipped and some are large, so a new action needs
-				// its own pair of entries in KeysStrings and cannot reuse a neighbour's number.
+				// Each case looks up a pair of resource ids named after its action, the action's
+				// name for the short name and the name with Ext for the help text. The enum value
+				// is cast to int because GetString takes an int id. The ids do not follow the
+				// order of the cases. Some numbers are skipped and some are large, so a new action
+				// needs its own pair of entries in KeysStrings and cannot reuse a neighbour's
+				// number.
 				switch (fastKey)
 				{
 					case FastKeys.Cancel:
-					description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_0 );
-					extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_0 );
+					description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.Cancel );
+					extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.CancelExt );
 						break;
 						
 					case FastKeys.Calc:
-					description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_1 );
-					extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_1 );
+					description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.Calc );
+					extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.CalcExt );
 						break;
 						
 					case FastKeys.NewPosition:
-					description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_2 );
-					extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_2 );
+					description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.NewPosition );
+					extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.NewPositionExt );
 						break;
 						
 					case FastKeys.NewPositionPrice:
-					description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_3 );
-					extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_3 );
+					description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.NewPositionPrice );
+					extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.NewPositionPriceExt );
 						break;
 						
 					case FastKeys.NewPositionBarcode:
-					description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_4 );
-					extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_4 );
+					description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.NewPositionBarcode );
+					extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.NewPositionBarcodeExt );
 						break;
 						
 					case FastKeys.NewPositionByProduct:
-					description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_5 );
-					extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_5 );
+					description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.NewPositionByProduct );
+					extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.NewPositionByProductExt );
 						break;
 						
 					case FastKeys.Payment:
-					description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_6 );
-					extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_6 );
+					description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.Payment );
+					extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.PaymentExt );
 						break;
 						
 					case FastKeys.PaymentWithoutFiscalized:
-					description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_7 );
-					extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_7 );
+					description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.PaymentWithoutFiscalized );
+					extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.PaymentWithoutFiscalizedExt );
 						break;
 						
 					case FastKeys.PaymentWithoutFiscalizedChange:
-					description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_8 );
-					extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_8 );
+					description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.PaymentWithoutFiscalizedChange );
+					extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.PaymentWithoutFiscalizedChangeExt );
 						break;
 						
 					case FastKeys.PaymentByPaymentForm:
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_9 );
-					extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_9 );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.PaymentByPaymentForm );
+					extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.PaymentByPaymentFormExt );
 						break;
 
-					// This case takes its short name from productId_299 but its help text from
-					// extProductId_9. That help text is the same one the case above uses, so
+					// This case takes its own short name but the help text of the case above, so
 					// PaymentByPaymentForm and PaymentByPaymentType show the same help text.
 					case FastKeys.PaymentByPaymentType:
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_299 );
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_9 );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.PaymentByPaymentType );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.PaymentByPaymentFormExt );
 						break;
 						
 					case FastKeys.Exit:
-					description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_10 );
-					extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_10 );
+					description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.Exit );
+					extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.ExitExt );
 						break;
 						
 					case FastKeys.BackPosition:
-					description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_11 );
-					extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_11 );
+					description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.BackPosition );
+					extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.BackPositionExt );
 						break;
 						
 					case FastKeys.ForwardPosition:
-					description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_12 );
-					extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_12 );
+					description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ForwardPosition );
+					extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.ForwardPositionExt );
 						break;
 						
 					case FastKeys.LastPosition:
-					description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_13 );
-					extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_13 );
+					description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.LastPosition );
+					extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.LastPositionExt );
 						break;
 						
 					case FastKeys.DeletePosition:
-					description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_14 );
-					extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_14 );
+					description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.DeletePosition );
+					extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.DeletePositionExt );
 						break;
 						
 					// The numbers here are not in case order. IncreaseQuantity uses 16 and
 					// DecreaseQuantity uses 15. The fractional pair below uses 17, 19 and 18. The
 					// pairs are matched to actions by hand, not by position.
 					case FastKeys.IncreaseQuantity:
-					description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_16 );
-					extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_16 );
+					description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.IncreaseQuantity );
+					extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.IncreaseQuantityExt );
 						break;
 						
 					case FastKeys.DecreaseQuantity:
-					description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_15 );
-					extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_15 );
+					description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.DecreaseQuantity );
+					extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.DecreaseQuantityExt );
 						break;
 						
 					case FastKeys.IncreaseFractionalQuantity:
-					description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_17 );
-					extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_17 );
+					description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.IncreaseFractionalQuantity );
+					extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.IncreaseFractionalQuantityExt );
 						break;
 						
 					case FastKeys.DecreaseFractionalQuantity:
-					description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_19 );
-					extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_19 );
+					description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.DecreaseFractionalQuantity );
+					extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.DecreaseFractionalQuantityExt );
 						break;
 
 					case FastKeys.DecreaseFractionalQuantityBy1:
-					description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_18 );
-					extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_18 );
+					description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.DecreaseFractionalQuantityBy1 );
+					extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.DecreaseFractionalQuantityBy1Ext );
 						break;
 
 					// From this case on, the help text is assigned before the short name. Both
 					// come from separate lookups, so the order of the two assignments makes no
 					// difference to the result.
 					case FastKeys.Control:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_20 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_20 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ControlExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.Control );
 						break;
 
 					case FastKeys.Shift:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_21 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_21 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ShiftExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.Shift );
 						break;
 
 					case FastKeys.Alt:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_22 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_22 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.AltExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.Alt );
 						break;
 
 					case FastKeys.F12:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_23 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_23 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.F12Ext );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.F12 );
 						break;
 
 					case FastKeys.Up:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_24 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_24 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.UpExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.Up );
 						break;
 
 					case FastKeys.Down:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_25 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_25 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.DownExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.Down );
 						break;
 
 					case FastKeys.Left:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_26 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_26 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.LeftExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.Left );
 						break;
 
 					case FastKeys.Right:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_27 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_27 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.RightExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.Right );
 						break;
 
 					case FastKeys.Enter:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_28 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_28 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.EnterExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.Enter );
 						break;
 						
 					case FastKeys.Back:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_29 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_29 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.BackExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.Back );
 						break;
 
 					case FastKeys.Space:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_30 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_30 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.SpaceExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.Space );
 						break;
 
 					case FastKeys.Excape:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_31 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_31 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ExcapeExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.Excape );
 						break;
 
 					case FastKeys.Tab:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_32 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_32 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.TabExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.Tab );
 						break;
 						
 					case FastKeys.NumAsterisk:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_33 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_33 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.NumAsteriskExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.NumAsterisk );
 						break;
 
 					case FastKeys.NumPlus:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_34 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_34 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.NumPlusExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.NumPlus );
 						break;
 
 					case FastKeys.NumMinus:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_35 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_35 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.NumMinusExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.NumMinus );
 						break;
 
 					case FastKeys.NumSlash:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_36 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_36 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.NumSlashExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.NumSlash );
 						break;
 
 					case FastKeys.NumSeparator:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_37 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_37 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.NumSeparatorExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.NumSeparator );
 						break;
 
 					case FastKeys.NumPoint:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_38 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_38 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.NumPointExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.NumPoint );
 						break;
 
 					case FastKeys.NumberPaymentForms:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_39 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_39 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.NumberPaymentFormsExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.NumberPaymentForms );
 						break;
 
 					case FastKeys.AddClientDiscount:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_40 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_40 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.AddClientDiscountExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.AddClientDiscount );
 						break;
 
 					case FastKeys.SumInPaymentMethod:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_41 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_41 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.SumInPaymentMethodExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.SumInPaymentMethod );
 						break;
 
 					case FastKeys.LinkPosition:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_42 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_42 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.LinkPositionExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.LinkPosition );
 						break;
 
 					case FastKeys.ReceiptNumber:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_43 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_43 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ReceiptNumberExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ReceiptNumber );
 						break;
 
 					case FastKeys.EndSession:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_44 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_44 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.EndSessionExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.EndSession );
 						break;
 
 					case FastKeys.IncreaseSumPaid:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_45 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_45 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.IncreaseSumPaidExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.IncreaseSumPaid );
 						break;
 
 					case FastKeys.DecreaseSumPaid:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_46 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_46 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.DecreaseSumPaidExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.DecreaseSumPaid );
 						break;
 
 					case FastKeys.AddCardForDiscount:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_47 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_47 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.AddCardForDiscountExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.AddCardForDiscount );
 						break;
 
 					case FastKeys.PrintReceiptDuplicate:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_48 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_48 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.PrintReceiptDuplicateExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.PrintReceiptDuplicate );
 						break;
 
 					case FastKeys.ReceiptProperties:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_49 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_49 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ReceiptPropertiesExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ReceiptProperties );
 						break;
 
 					case FastKeys.ExtPosition:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_50 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_50 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ExtPositionExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ExtPosition );
 						break;
 
 					case FastKeys.SetPrice:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_51 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_51 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.SetPriceExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.SetPrice );
 						break;
 
 					case FastKeys.UpQuantity:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_52 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_52 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.UpQuantityExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.UpQuantity );
 						break;
 
 					case FastKeys.DownQuantity:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_53 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_53 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.DownQuantityExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.DownQuantity );
 						break;
 
 					case FastKeys.ProductPush:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_54 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_54 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ProductPushExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ProductPush );
 						break;
 
 					// ProductPush1 and ProductPush2 use 547 and 548, not the next numbers after
 					// ProductPush's 54.
 					case FastKeys.ProductPush1:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_547 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_547 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ProductPush1Ext );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ProductPush1 );
 						break;
 
 					case FastKeys.ProductPush2:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_548 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_548 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ProductPush2Ext );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ProductPush2 );
 						break;
 						
 					case FastKeys.PasteFromClipboard:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_55 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_55 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.PasteFromClipboardExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.PasteFromClipboard );
 						break;
 
 					case FastKeys.GetEANFromProduct:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_56 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_56 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.GetEANFromProductExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.GetEANFromProduct );
 						break;
 					
 					case FastKeys.ShowChequeInfo:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_57 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_57 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ShowChequeInfoExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ShowChequeInfo );
 						break;
 
 					case FastKeys.ShowChequeInfo1:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_58 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_58 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ShowChequeInfo1Ext );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ShowChequeInfo1 );
 						break;
 
 					case FastKeys.ShowChequeInfo2:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_59 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_59 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ShowChequeInfo2Ext );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ShowChequeInfo2 );
 						break;
 
 					case FastKeys.ShowChequeInfo3:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_60 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_60 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ShowChequeInfo3Ext );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ShowChequeInfo3 );
 						break;
 
 					case FastKeys.ShowChequeInfo4:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_61 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_61 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ShowChequeInfo4Ext );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ShowChequeInfo4 );
 						break;
 
 					case FastKeys.ShowChequeInfo5:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_62 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_62 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ShowChequeInfo5Ext );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ShowChequeInfo5 );
 						break;
 
 					case FastKeys.ShowChequeInfo6:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_63 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_63 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ShowChequeInfo6Ext );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ShowChequeInfo6 );
 						break;
 						
 					case FastKeys.ShowChequeInfo7:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_64 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_64 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ShowChequeInfo7Ext );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ShowChequeInfo7 );
 						break;
 
 					case FastKeys.ShowChequeInfo8:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_65 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_65 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ShowChequeInfo8Ext );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ShowChequeInfo8 );
 						break;
 
 					case FastKeys.ShowChequeInfo9:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_66 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_66 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ShowChequeInfo9Ext );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ShowChequeInfo9 );
 						break;
 
 					case FastKeys.ShowChequeInfo10:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_67 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_67 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ShowChequeInfo10Ext );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ShowChequeInfo10 );
 						break;
 
 					case FastKeys.ShowChequeInfo11:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_68 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_68 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ShowChequeInfo11Ext );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ShowChequeInfo11 );
 						break;
 
 					case FastKeys.ShowChequeInfo12:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_69 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_69 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ShowChequeInfo12Ext );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ShowChequeInfo12 );
 						break;
 
 					case FastKeys.ShowChequeInfo13:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_70 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_70 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ShowChequeInfo13Ext );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ShowChequeInfo13 );
 						break;
 
 					case FastKeys.ShowChequeInfo14:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_71 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_71 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ShowChequeInfo14Ext );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ShowChequeInfo14 );
 						break;
 
 					case FastKeys.SoundOff:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_72 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_72 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.SoundOffExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.SoundOff );
 						break;
 
 					case FastKeys.AddGiftSertificate:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_73 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_73 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.AddGiftSertificateExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.AddGiftSertificate );
 						break;
 
 					case FastKeys.CutPosition:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_74 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_74 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.CutPositionExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.CutPosition );
 						break;
 
 					case FastKeys.ReturnReceipt:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_75 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_75 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ReturnReceiptExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ReturnReceipt );
 						break;
 
 					case FastKeys.CashIn:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_76 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_76 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.CashInExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.CashIn );
 						break;
 
 					case FastKeys.CashOut:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_77 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_77 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.CashOutExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.CashOut );
 						break;
 
 					case FastKeys.ReceiptByCheck:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_78 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_78 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ReceiptByCheckExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ReceiptByCheck );
 						break;
 
 					case FastKeys.SpecialGiftChoose:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_79 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_79 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.SpecialGiftChooseExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.SpecialGiftChoose );
 						break;
 
 					case FastKeys.SpecialGiftDeselect:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_80 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_80 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.SpecialGiftDeselectExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.SpecialGiftDeselect );
 						break;
 
 					case FastKeys.SpetialGiftChange:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_81 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_81 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.SpetialGiftChangeExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.SpetialGiftChange );
 						break;
 
 					case FastKeys.ShowComplectContents:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_82 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_82 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ShowComplectContentsExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ShowComplectContents );
 						break;
 
 					case FastKeys.AddUsedCard:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_83 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_83 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.AddUsedCardExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.AddUsedCard );
 						break;
 						
 					case FastKeys.AddMusicCertificate:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_84 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_84 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.AddMusicCertificateExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.AddMusicCertificate );
 						break;
 
 					case FastKeys.SpecialGiftCouponAdd:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_85 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_85 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.SpecialGiftCouponAddExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.SpecialGiftCouponAdd );
 						break;
 
 					case FastKeys.SpecialGiftCouponPrint:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_86 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_86 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.SpecialGiftCouponPrintExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.SpecialGiftCouponPrint );
 						break;
 
 					case FastKeys.SpecialGiftCouponCancel:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_87 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_87 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.SpecialGiftCouponCancelExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.SpecialGiftCouponCancel );
 						break;
 
 					case FastKeys.ReceiptCopy:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_89 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_89 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ReceiptCopyExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ReceiptCopy );
 						break;
 
 					case FastKeys.PaymentByPaymentMethod:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_90 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_90 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.PaymentByPaymentMethodExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.PaymentByPaymentMethod );
 						break;
 
 					case FastKeys.ChangeSalesman:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_91 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_91 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ChangeSalesmanExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ChangeSalesman );
 						break;
 
 					case FastKeys.ChangePack:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_92 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_92 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ChangePackExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ChangePack );
 						break;
 
 					case FastKeys.GetBarcode:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_93 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_93 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.GetBarcodeExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.GetBarcode );
 						break;
 
 					case FastKeys.OpenBox:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_94 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_94 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.OpenBoxExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.OpenBox );
 						break;
 
 					case FastKeys.ExternalEquipmentStatus:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_95 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_95 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ExternalEquipmentStatusExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ExternalEquipmentStatus );
 						break;
 						
 					case FastKeys.SpecialGiftRemoveAll:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_96 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_96 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.SpecialGiftRemoveAllExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.SpecialGiftRemoveAll );
 						break;
 
 					case FastKeys.UpGroup:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_97 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_97 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.UpGroupExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.UpGroup );
 						break;
 
 					case FastKeys.DownGroup:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_98 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_98 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.DownGroupExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.DownGroup );
 						break;
 
 					case FastKeys.BackGroup:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_99 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_99 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.BackGroupExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.BackGroup );
 						break;
 
 					case FastKeys.ForewardGroup:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_100 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_100 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ForewardGroupExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ForewardGroup );
 						break;
 
 					case FastKeys.UpPos:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_101 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_101 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.UpPosExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.UpPos );
 						break;
 
 					case FastKeys.DownPos:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_102 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_102 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.DownPosExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.DownPos );
 						break;
 
 					case FastKeys.BackPos:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_103 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_103 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.BackPosExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.BackPos );
 						break;
 
 					case FastKeys.ForewardPos:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_104 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_104 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ForewardPosExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ForewardPos );
 						break;
 
 					case FastKeys.UpSoldPosition:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_105 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_105 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.UpSoldPositionExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.UpSoldPosition );
 						break;
 
 					case FastKeys.DownSoldPosition:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_106 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_106 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.DownSoldPositionExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.DownSoldPosition );
 						break;
 
 					case FastKeys.BackSoldPosition:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_107 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_107 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.BackSoldPositionExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.BackSoldPosition );
 						break;
 
 					case FastKeys.ForewardSoldPosition:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_108 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_108 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ForewardSoldPositionExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ForewardSoldPosition );
 						break;
 
 					case FastKeys.IncreasePos:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_109 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_109 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.IncreasePosExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.IncreasePos );
 						break;
 
 					case FastKeys.DecreasePos:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_110 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_110 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.DecreasePosExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.DecreasePos );
 						break;
 
 					case FastKeys.AktionClientCard:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_111 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_111 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.AktionClientCardExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.AktionClientCard );
 						break;
 
 					case FastKeys.IncreaseStep:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_112 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_112 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.IncreaseStepExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.IncreaseStep );
 						break;
 
 					case FastKeys.DecreaseStep:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_113 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_113 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.DecreaseStepExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.DecreaseStep );
 						break;
 
 					case FastKeys.SelectPack:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_114 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_114 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.SelectPackExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.SelectPack );
 						break;
 
 					case FastKeys.AddWorkCard:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_115 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_115 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.AddWorkCardExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.AddWorkCard );
 						break;
 
 					case FastKeys.FastProductsListShow:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_116 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_116 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.FastProductsListShowExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.FastProductsListShow );
 						break;
 
 
 					case FastKeys.ServerTime:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_117 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_117 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ServerTimeExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ServerTime );
 						break;
 
 					case FastKeys.ExitCashDesk:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_118 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_118 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ExitCashDeskExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ExitCashDesk );
 						break;
 
 					case FastKeys.DownQuantityByOne:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_119 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_119 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.DownQuantityByOneExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.DownQuantityByOne );
 						break;
 
 					case FastKeys.IncreaseQuantityByOne:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_120 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_120 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.IncreaseQuantityByOneExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.IncreaseQuantityByOne );
 						break;
 
 					case FastKeys.ApplyPromo:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_121 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_121 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.ApplyPromoExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.ApplyPromo );
 						break;
 
 					case FastKeys.ApplyPromoAll:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_122 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_122 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.ApplyPromoAllExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.ApplyPromoAll );
 						break;
 
 					case FastKeys.PrintReceipt:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_123 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_123 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.PrintReceiptExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.PrintReceipt );
 						break;
 
 					case FastKeys.SubEndPrintReceipt:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_124 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_124 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.SubEndPrintReceiptExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.SubEndPrintReceipt );
 						break;
 
 					case FastKeys.ReportEKLZKPK:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_125 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_125 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ReportEKLZKPKExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ReportEKLZKPK );
 						break;
 
 					case FastKeys.ReportZAndShortReportYesterday:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_126 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_126 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ReportZAndShortReportYesterdayExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ReportZAndShortReportYesterday );
 						break;
 
 					case FastKeys.ReportZAndShortReport:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_127 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_127 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ReportZAndShortReportExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ReportZAndShortReport );
 						break;
 
 					case FastKeys.ReportZAndShortReportByNumbersSalesmens:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_128 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_128 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ReportZAndShortReportByNumbersSalesmensExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ReportZAndShortReportByNumbersSalesmens );
 						break;
 
 					case FastKeys.XReportReceipts:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_129 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_129 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.XReportReceiptsExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.XReportReceipts );
 						break;
 
 					case FastKeys.XReportReceiptsByNumber:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_130 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_130 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.XReportReceiptsByNumberExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.XReportReceiptsByNumber );
 						break;
 
 					case FastKeys.XReportReceipts64:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_131 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_131 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.XReportReceipts64Ext );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.XReportReceipts64 );
 						break;
 
 					case FastKeys.XReportReceiptsByNumbers64:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_132 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_132 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.XReportReceiptsByNumbers64Ext );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.XReportReceiptsByNumbers64 );
 						break;
 
 					case FastKeys.XReportReceiptsByNumbersSalesmens:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_133 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_133 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.XReportReceiptsByNumbersSalesmensExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.XReportReceiptsByNumbersSalesmens );
 						break;
 
 					case FastKeys.XReportReceiptsByNumbersSalesmens64:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_134 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_134 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.XReportReceiptsByNumbersSalesmens64Ext );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.XReportReceiptsByNumbersSalesmens64 );
 						break;
 
 					case FastKeys.XReportReceiptsByNumbersSalesmensShift:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_135 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_135 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.XReportReceiptsByNumbersSalesmensShiftExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.XReportReceiptsByNumbersSalesmensShift );
 						break;
 
 					case FastKeys.XReportReceiptsByNumbersSalesmensShift64:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_136 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_136 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.XReportReceiptsByNumbersSalesmensShift64Ext );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.XReportReceiptsByNumbersSalesmensShift64 );
 						break;
 
 					case FastKeys.XReportReceiptsByNumber64:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_137 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_137 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.XReportReceiptsByNumber64Ext );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.XReportReceiptsByNumber64 );
 						break;
 
 					case FastKeys.PrintLatestReceipt:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_138 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_138 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.PrintLatestReceiptExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.PrintLatestReceipt );
 						break;
 
 					case FastKeys.Print20LastReceipts:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_139 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_139 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.Print20LastReceiptsExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.Print20LastReceipts );
 						break;
 
 					case FastKeys.PrintReceiptByJournal:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_140 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_140 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.PrintReceiptByJournalExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.PrintReceiptByJournal );
 						break;
 				
 					case FastKeys.ProductionDate:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_141 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_141 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ProductionDateExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ProductionDate );
 						break;
 
 					case FastKeys.ProductionDateMoreOne:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_142 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_142 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ProductionDateMoreOneExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ProductionDateMoreOne );
 						break;
 
 					case FastKeys.ProductionDateMinusOne:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_143 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_143 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ProductionDateMinusOneExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ProductionDateMinusOne );
 						break;
 
 					case FastKeys.RecordTimeKindPaymentCard:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_144 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_144 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.RecordTimeKindPaymentCardExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.RecordTimeKindPaymentCard );
 						break;
 
 					case FastKeys.CreateCashCardThroughCashDesk:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_145 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_145 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.CreateCashCardThroughCashDeskExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.CreateCashCardThroughCashDesk );
 						break;
 
 					case FastKeys.RefreshPrescription:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_146 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_146 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.RefreshPrescriptionExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.RefreshPrescription );
 						break;
 
 					case FastKeys.CheckPartnerCouponCode:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_147 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_147 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.CheckPartnerCouponCodeExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.CheckPartnerCouponCode );
 						break;
 
 					case FastKeys.UseCoupon:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_148 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_148 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.UseCouponExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.UseCoupon );
 						break;
 
 					case FastKeys.Reserv:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_149 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_149 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.ReservExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.Reserv );
 						break;
 
 					case FastKeys.FastPayment:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_342 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_342 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.FastPaymentExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.FastPayment );
 						break;
 
 					case FastKeys.PaymentSalesman:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_150 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_150 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.PaymentSalesmanExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.PaymentSalesman );
 						break;
 
 					case FastKeys.PrintClosedChequePrefix:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_151 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_151 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.PrintClosedChequePrefixExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.PrintClosedChequePrefix );
 						break;
 
 					case FastKeys.ReceiptHeadSetting:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_152 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_152 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.ReceiptHeadSettingExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.ReceiptHeadSetting );
 						break;
 
 					case FastKeys.ReceiptTailSetting:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_153 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_153 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.ReceiptTailSettingExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.ReceiptTailSetting );
 						break;
 
 					case FastKeys.ChangePrintCheque:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_154 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_154 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.ChangePrintChequeExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.ChangePrintCheque );
 						break;
 
 					case FastKeys.CCShowScreenTable:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_155 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_155 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.CCShowScreenTableExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.CCShowScreenTable );
 						break;
 
 					case FastKeys.CCAboutProtect:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_156 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_156 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.CCAboutProtectExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.CCAboutProtect );
 						break;
 
 					case FastKeys.CCProtectChangePassword:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_157 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_157 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.CCProtectChangePasswordExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.CCProtectChangePassword );
 						break;
 
 					case FastKeys.CCProtectEdit:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_158 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_158 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.CCProtectEditExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.CCProtectEdit );
 						break;
 
 					case FastKeys.CCProtect:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_159 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_159 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.CCProtectExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.CCProtect );
 						break;
 
 					case FastKeys.CCInStartingAndShutdown:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_160 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_160 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.CCInStartingAndShutdownExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.CCInStartingAndShutdown );
 						break;
 
 					case FastKeys.CCShutdown:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_161 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_161 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.CCShutdownExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.CCShutdown );
 						break;
 
 					case FastKeys.ExchangeProduct:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_162 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_162 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.ExchangeProductExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.ExchangeProduct );
 						break;
 
 					case FastKeys.ExchangeProductEND:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_163 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_163 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.ExchangeProductENDExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.ExchangeProductEND );
 						break;
 
 					case FastKeys.ExchangeProductINFORM:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_164 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_164 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.ExchangeProductINFORMExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.ExchangeProductINFORM );
 						break;
 
 					case FastKeys.SubEndSetPositionPriceZero:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_165 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_165 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.SubEndSetPositionPriceZeroExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.SubEndSetPositionPriceZero );
 						break;
 
 					case FastKeys.ShowFastKeyPanel:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_166 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_166 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.ShowFastKeyPanelExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.ShowFastKeyPanel );
 						break;
 
 					case FastKeys.RepeatLastChequeInSession:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_167 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_167 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.RepeatLastChequeInSessionExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.RepeatLastChequeInSession );
 						break;
 
 					case FastKeys.ContinueStopList:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_168 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_168 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.ContinueStopListExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.ContinueStopList );
 						break;
 
 					case FastKeys.StopList:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_169 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_169 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.StopListExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.StopList );
 						break;
 
 					case FastKeys.RefreshStreetInCheque:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_170 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_170 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.RefreshStreetInChequeExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.RefreshStreetInCheque );
 						break;
 
 					case FastKeys.EndCheckHavingKKMResult:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_171 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_171 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.EndCheckHavingKKMResultExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.EndCheckHavingKKMResult );
 						break;
 
 					case FastKeys.ShowCommandTailWindow:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_172 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_172 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.ShowCommandTailWindowExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.ShowCommandTailWindow );
 						break;
 
 					case FastKeys.SwitchToColorfulInterface:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_173 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_173 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.SwitchToColorfulInterfaceExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.SwitchToColorfulInterface );
 						break;
 
 					case FastKeys.DocServiceRegReport:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_174 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_174 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.DocServiceRegReportExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.DocServiceRegReport );
 						break;
 
 					case FastKeys.MonitoringState:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_175 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_175 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.MonitoringStateExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.MonitoringState );
 						break;
 
 					case FastKeys.ZeroStockBeginEnd:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_176 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_176 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.ZeroStockBeginEndExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.ZeroStockBeginEnd );
 						break;
 
 					case FastKeys.CashDeskInfo:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_177 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_177 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.CashDeskInfoExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.CashDeskInfo );
 						break;
 
 					case FastKeys.BannerService:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_178 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_178 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.BannerServiceExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.BannerService );
 						break;
 
 					case FastKeys.CashDeskSetting:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_179 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_179 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.CashDeskSettingExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.CashDeskSetting );
 						break;
 
 					case FastKeys.CloseCashDeskSession:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_180 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_180 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.CloseCashDeskSessionExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.CloseCashDeskSession );
 						break;
 
 					case FastKeys.ServicePanel:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_181 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_181 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.ServicePanelExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.ServicePanel );
 						break;
 
 					case FastKeys.HelpAboutProgram:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_182 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_182 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.HelpAboutProgramExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.HelpAboutProgram );
 						break;
 					
 					case FastKeys.AutorizeCardErrorMode:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_183 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_183 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.AutorizeCardErrorModeExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.AutorizeCardErrorMode );
 						break;
 
 					case FastKeys.ChequeOperations:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_184 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_184 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.ChequeOperationsExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.ChequeOperations );
 						break;
 
 					case FastKeys.SubRefreshPosition:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_185 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_185 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.SubRefreshPositionExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.SubRefreshPosition );
 						break;
 
 					case FastKeys.RefreshClientCard:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_186 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_186 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.RefreshClientCardExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.RefreshClientCard );
 						break;
 
 					case FastKeys.RefreshClientCardInCheque:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_187 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_187 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.RefreshClientCardInChequeExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.RefreshClientCardInCheque );
 						break;
 
 					case FastKeys.RefreshClientTableDiscount:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_188 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_188 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.RefreshClientTableDiscountExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.RefreshClientTableDiscount );
 						break;
 
 					case FastKeys.RefreshClientTableDiscountInCommon:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_189 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_189 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.RefreshClientTableDiscountInCommonExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.RefreshClientTableDiscountInCommon );
 						break;
 
 					case FastKeys.RefreshCalcClientDiscountInCommon:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_190 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_190 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.RefreshCalcClientDiscountInCommonExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.RefreshCalcClientDiscountInCommon );
 						break;
 
 					case FastKeys.RefreshDeliveryStreetName:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_191 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_191 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.RefreshDeliveryStreetNameExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.RefreshDeliveryStreetName );
 						break;
 
 					case FastKeys.RefreshDeliveryHouse:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_192 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_192 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.RefreshDeliveryHouseExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.RefreshDeliveryHouse );
 						break;
 
 					case FastKeys.RefreshDeliveryBlock:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_193 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_193 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.RefreshDeliveryBlockExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.RefreshDeliveryBlock );
 						break;
 
 					case FastKeys.RefreshDeliveryListStreetsRangesHouses:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_194 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_194 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.RefreshDeliveryListStreetsRangesHousesExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.RefreshDeliveryListStreetsRangesHouses );
 						break;
 
 					case FastKeys.RefreshEMail:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_195 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_195 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.RefreshEMailExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.RefreshEMail );
 						break;
 
 					case FastKeys.RefreshDeliveryHousesOfStreet:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_196 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_196 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.RefreshDeliveryHousesOfStreetExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.RefreshDeliveryHousesOfStreet );
 						break;
 
 					case FastKeys.RefreshDeliveryCorpus:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_197 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_197 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.RefreshDeliveryCorpusExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.RefreshDeliveryCorpus );
 						break;
 
 					case FastKeys.RefreshDeliveryFlat:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_198 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_198 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.RefreshDeliveryFlatExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.RefreshDeliveryFlat );
 						break;
 
 					case FastKeys.RefreshTextAddInHouse:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_199 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_199 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.RefreshTextAddInHouseExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.RefreshTextAddInHouse );
 						break;
 
 					case FastKeys.RefreshAreas:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_200 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_200 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.RefreshAreasExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.RefreshAreas );
 						break;
 
 					case FastKeys.RefreshDeliveryZip:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_201 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_201 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.RefreshDeliveryZipExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.RefreshDeliveryZip );
 						break;
 
 					case FastKeys.RefreshDeliveryStreetZipAndRefreshCityAdress:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_202 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_202 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.RefreshDeliveryStreetZipAndRefreshCityAdressExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.RefreshDeliveryStreetZipAndRefreshCityAdress );
 						break;
 
 					case FastKeys.Cancellation:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_203 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_203 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.CancellationExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.Cancellation );
 						break;
 
 					case FastKeys.Fiscalization:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_204 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_204 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.FiscalizationExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.Fiscalization );
 						break;
 
 					case FastKeys.RefreshExtDescription:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_205 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_205 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.RefreshExtDescriptionExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.RefreshExtDescription );
 						break;
 
 					case FastKeys.RefreshMetricSpecDim16:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_206 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_206 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.RefreshMetricSpecDim16Ext );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.RefreshMetricSpecDim16 );
 						break;
 
 					case FastKeys.RefreshCassNote:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_207 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_207 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.RefreshCassNoteExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.RefreshCassNote );
 						break;
 
 					case FastKeys.RefreshYears:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_208 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_208 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.RefreshYearsExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.RefreshYears );
 						break;
 
 					case FastKeys.RefreshSeasons:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_209 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_209 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.RefreshSeasonsExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.RefreshSeasons );
 						break;
 
 					case FastKeys.RefreshStyles:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_210 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_210 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.RefreshStylesExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.RefreshStyles );
 						break;
 
 					case FastKeys.RefreshClientDiscount:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_211 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_211 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.RefreshClientDiscountExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.RefreshClientDiscount );
 						break;
 
 					case FastKeys.RefreshNDS:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_212 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_212 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.RefreshNDSExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.RefreshNDS );
 						break;
 
 					case FastKeys.RefreshBarcode:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_213 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_213 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.RefreshBarcodeExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.RefreshBarcode );
 						break;
 
 					case FastKeys.RefreshPriceType:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_214 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_214 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.RefreshPriceTypeExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.RefreshPriceType );
 						break;
 
 					case FastKeys.MarketingActions:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_215 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_215 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.MarketingActionsExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.MarketingActions );
 						break;
 
 					case FastKeys.UserSettingsFastProds:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_216 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_216 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.UserSettingsFastProdsExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.UserSettingsFastProds );
 						break;
 
 					case FastKeys.InformationDeppendingGiftsAmountPush:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_217 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_217 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.InformationDeppendingGiftsAmountPushExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.InformationDeppendingGiftsAmountPush );
 						break;
 
 					case FastKeys.DrawingLottery:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_218 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_218 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.DrawingLotteryExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.DrawingLottery );
 						break;
 
 					case FastKeys.Diagnostics:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_219 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_219 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.DiagnosticsExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.Diagnostics );
 						break;
 
 					case FastKeys.EndEquipment:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_220 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_220 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.EndEquipmentExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.EndEquipment );
 						break;
 
 					case FastKeys.RefreshCardRegistration:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_221 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_221 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.RefreshCardRegistrationExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.RefreshCardRegistration );
 						break;
 
 					case FastKeys.MinimizeWindowCashDesk:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_222 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_222 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.MinimizeWindowCashDeskExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.MinimizeWindowCashDesk );
 						break;
 
 					case FastKeys.ShowGoodInformationFromWeb:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_223 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_223 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.ShowGoodInformationFromWebExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.ShowGoodInformationFromWeb );
 						break;
 
 					case FastKeys.ClearClientCard:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_224 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_224 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.ClearClientCardExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.ClearClientCard );
 						break;
 
 					// The number 225 is skipped here. ShowChequeBigWindow uses 226.
 					case FastKeys.ShowChequeBigWindow:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_226 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_226 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.ShowChequeBigWindowExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.ShowChequeBigWindow );
 						break;
 
 					case FastKeys.RefreshPackList:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_227 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_227 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.RefreshPackListExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.RefreshPackList );
 						break;
 
 					case FastKeys.RefreshPackFromWeb:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_228 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_228 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.RefreshPackFromWebExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.RefreshPackFromWeb );
 						break;
 
 					case FastKeys.BlockMouse:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_229 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_229 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.BlockMouseExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.BlockMouse );
 						break;
 
 					// RemoteHelp uses 232, so 230 and 231 have no case in this switch.
 					case FastKeys.RemoteHelp:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_232 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_232 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.RemoteHelpExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.RemoteHelp );
 						break;
 
 					case FastKeys.CopyFastProduct1:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_233 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_233 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.CopyFastProduct1Ext );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.CopyFastProduct1 );
 						break;
 
 					// The numbers jump from 233 to 253 here.
 					case FastKeys.Show456FastKeys:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_253 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_253 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.Show456FastKeysExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.Show456FastKeys );
 						break;
 
 					case FastKeys.Show567FastKeys:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_254 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_254 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.Show567FastKeysExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.Show567FastKeys );
 						break;
 
 					case FastKeys.UpQuantityGift:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_255 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_255 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.UpQuantityGiftExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.UpQuantityGift );
 						break;
 
 					// The numbers jump from 255 to 271 here.
 					case FastKeys.EndCheckChequeRing:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_271 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_271 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.EndCheckChequeRingExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.EndCheckChequeRing );
 						break;
 
 					case FastKeys.EndCheckPresentCheque:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_272 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_272 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.EndCheckPresentChequeExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.EndCheckPresentCheque );
 						break;
 
 					case FastKeys.EndCheckHavingPresentCheque:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_273 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_273 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.EndCheckHavingPresentChequeExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.EndCheckHavingPresentCheque );
 						break;
 
 					case FastKeys.EndCheckDeliveryCard:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_274 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_274 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.EndCheckDeliveryCardExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.EndCheckDeliveryCard );
 						break;
 
 					case FastKeys.ChangeHidingCashDeskWhenXCancel:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_275 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_275 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.ChangeHidingCashDeskWhenXCancelExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.ChangeHidingCashDeskWhenXCancel );
 						break;
 						
 					case FastKeys.Enter64:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_276 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_276 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.Enter64Ext );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.Enter64 );
 						break;
 
 					case FastKeys.EndActionEventBarcodeReidentify:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_277 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_277 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.EndActionEventBarcodeReidentifyExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.EndActionEventBarcodeReidentify );
 						break;
 
 					// The CashDeskButton cases skip 3 and 4. The numbers skip 290 and 291 to
 					// match, and 299 is skipped between buttons 11 and 12 because that id is used
 					// above by PaymentByPaymentType.
 					case FastKeys.CashDeskButton1:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_288 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_288 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.CashDeskButton1Ext );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.CashDeskButton1 );
 						break;
 
 					case FastKeys.CashDeskButton2:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_289 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_289 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.CashDeskButton2Ext );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.CashDeskButton2 );
 						break;
 
 					case FastKeys.CashDeskButton5:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_292 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_292 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.CashDeskButton5Ext );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.CashDeskButton5 );
 						break;
 
 					case FastKeys.CashDeskButton6:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_293 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_293 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.CashDeskButton6Ext );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.CashDeskButton6 );
 						break;
 
 					case FastKeys.CashDeskButton7:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_294 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_294 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.CashDeskButton7Ext );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.CashDeskButton7 );
 						break;
 
 					case FastKeys.CashDeskButton8:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_295 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_295 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.CashDeskButton8Ext );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.CashDeskButton8 );
 						break;
 
 					case FastKeys.CashDeskButton9:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_296 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_296 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.CashDeskButton9Ext );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.CashDeskButton9 );
 						break;
 
 					case FastKeys.CashDeskButton10:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_297 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_297 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.CashDeskButton10Ext );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.CashDeskButton10 );
 						break;
 
 					case FastKeys.CashDeskButton11:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_298 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_298 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.CashDeskButton11Ext );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.CashDeskButton11 );
 						break;
 
 					case FastKeys.CashDeskButton12:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_300 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_300 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.CashDeskButton12Ext );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.CashDeskButton12 );
 						break;
 
 					case FastKeys.CashDeskButton13:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_301 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_301 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.CashDeskButton13Ext );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.CashDeskButton13 );
 						break;
 
 					case FastKeys.CashDeskButton14:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_302 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_302 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.CashDeskButton14Ext );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.CashDeskButton14 );
 						break;
 
 					case FastKeys.CashDeskButton15:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_303 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_303 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.CashDeskButton15Ext );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.CashDeskButton15 );
 						break;
 
 					case FastKeys.CashDeskButton16:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_304 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_304 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.CashDeskButton16Ext );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.CashDeskButton16 );
 						break;
 
 					case FastKeys.OpenBoxWithPrintBankPlastick:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_305 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_305 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.OpenBoxWithPrintBankPlastickExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.OpenBoxWithPrintBankPlastick );
 						break;
 
 					case FastKeys.SavingBonusCard:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_306 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_306 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.SavingBonusCardExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.SavingBonusCard );
 						break;
 
 					case FastKeys.DeletBonusCard:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_307 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_307 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.DeletBonusCardExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.DeletBonusCard );
 						break;
 
 					case FastKeys.DeletRecentOpenedChequeSession:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_308 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_308 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.DeletRecentOpenedChequeSessionExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.DeletRecentOpenedChequeSession );
 						break;
 
 					case FastKeys.StorageSettings:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_309 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_309 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.StorageSettingsExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.StorageSettings );
 						break;
 
 					case FastKeys.BeepCustomerDisplayOnOrOff:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_310 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_310 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.BeepCustomerDisplayOnOrOffExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.BeepCustomerDisplayOnOrOff );
 						break;
 
 					case FastKeys.FasiaOnOrOff:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_311 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_311 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.FasiaOnOrOffExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.FasiaOnOrOff );
 						break;
 
 					case FastKeys.EndCheckingVolumeDiscountDone:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_312 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_312 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.EndCheckingVolumeDiscountDoneExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.EndCheckingVolumeDiscountDone );
 						break;
 
 					case FastKeys.EndCheckingVolumeDiscountDeselected:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_313 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_313 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.EndCheckingVolumeDiscountDeselectedExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.EndCheckingVolumeDiscountDeselected );
 						break;
 
 					case FastKeys.ShowChequeInfo15:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_314 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_314 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.ShowChequeInfo15Ext );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.ShowChequeInfo15 );
 						break;
 
 					case FastKeys.GetBackParentPreordersList:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_315 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_315 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.GetBackParentPreordersListExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.GetBackParentPreordersList );
 						break;
 						
 					case FastKeys.MakePreorderCafe:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_316 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_316 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.MakePreorderCafeExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.MakePreorderCafe );
 						break;
 
 					case FastKeys.MakePreorder:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_317 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_317 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.MakePreorderExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.MakePreorder );
 						break;
 
 					case FastKeys.CancelPreorder:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_318 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_318 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.CancelPreorderExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.CancelPreorder );
 						break;
 
 					case FastKeys.RefreshPriceTypeInChequeApply:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_319 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_319 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.RefreshPriceTypeInChequeApplyExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.RefreshPriceTypeInChequeApply );
 						break;
 
 					case FastKeys.ShowOnHoldWindowFast:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_320 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_320 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.ShowOnHoldWindowFastExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.ShowOnHoldWindowFast );
 						break;
 
 					case FastKeys.DisplayOffSwitching:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_321 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_321 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.DisplayOffSwitchingExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.DisplayOffSwitching );
 						break;
 
 					case FastKeys.SubEndCreateDirectlyPayment:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_322 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_322 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.SubEndCreateDirectlyPaymentExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.SubEndCreateDirectlyPayment );
 						break;
 
 					case FastKeys.SaleWithBarcode:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_323 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_323 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.SaleWithBarcodeExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.SaleWithBarcode );
 						break;
 
 					case FastKeys.PointsWriteOff:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_324 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_324 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.PointsWriteOffExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.PointsWriteOff );
 						break;
 
 					case FastKeys.AddPointsWriteOff:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_325 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_325 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.AddPointsWriteOffExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.AddPointsWriteOff );
 						break;
 
 					case FastKeys.UpStepGiftQuantity:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_326 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_326 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.UpStepGiftQuantityExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.UpStepGiftQuantity );
 						break;
 
 					case FastKeys.DownStepGiftQunatity:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_327 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_327 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.DownStepGiftQunatityExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.DownStepGiftQunatity );
 						break;
 
 					case FastKeys.TransferGiftCardOfClient:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_328 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_328 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.TransferGiftCardOfClientExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.TransferGiftCardOfClient );
 						break;
 
 					case FastKeys.ChangeQuantityPackStep:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_329 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_329 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.ChangeQuantityPackStepExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.ChangeQuantityPackStep );
 						break;
 
 					case FastKeys.PrintPreview:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_330 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_330 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.PrintPreviewExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.PrintPreview );
 						break;
 
 					case FastKeys.ShowMedicamentInfoByButton:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_331 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_331 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.ShowMedicamentInfoByButtonExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.ShowMedicamentInfoByButton );
 						break;
 
 					case FastKeys.EndActionEventExchangeByBarcode:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_332 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_332 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.EndActionEventExchangeByBarcodeExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.EndActionEventExchangeByBarcode );
 						break;
 
 					case FastKeys.RestoreReportYear:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_333 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_333 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.RestoreReportYearExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.RestoreReportYear );
 						break;
 
 					case FastKeys.ClearRestoreReportYear:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_334 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_334 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.ClearRestoreReportYearExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.ClearRestoreReportYear );
 						break;
 
 					case FastKeys.UpdateCostWithPrePaymentReports:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_335 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_335 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.UpdateCostWithPrePaymentReportsExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.UpdateCostWithPrePaymentReports );
 						break;
 
 					case FastKeys.CancelByPassword:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_336 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_336 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.CancelByPasswordExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.CancelByPassword );
 						break;
 
 					case FastKeys.ViewLogClient:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_337 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_337 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.ViewLogClientExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.ViewLogClient );
 						break;
 
 					case FastKeys.SellByCertificateEnd:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_338 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_338 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.SellByCertificateEndExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.SellByCertificateEnd );
 						break;
 
 					case FastKeys.SellByCertificateError:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_339 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_339 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.SellByCertificateErrorExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.SellByCertificateError );
 						break;
 
 					case FastKeys.SellByCertificateQuantity:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_340 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_340 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.SellByCertificateQuantityExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.SellByCertificateQuantity );
 						break;
 
 					case FastKeys.SellByCertificateGoods:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_341 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_341 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.SellByCertificateGoodsExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.SellByCertificateGoods );
 						break;
 
 					case FastKeys.FastPaymentFailed:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_343 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_343 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.FastPaymentFailedExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.FastPaymentFailed );
 						break;
 
 					case FastKeys.ApplyCumulativeCoupon:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_344 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_344 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.ApplyCumulativeCouponExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.ApplyCumulativeCoupon );
 						break;
 
 					case FastKeys.ApplyCumulativeCouponAll:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_345 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_345 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.ApplyCumulativeCouponAllExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.ApplyCumulativeCouponAll );
 						break;
 
 					case FastKeys.RunSelfService:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_346 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_346 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.RunSelfServiceExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.RunSelfService );
 						break;
 					
 					case FastKeys.TransitionFromNotFiltredToMoneyIssue:
-						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.extProductId_347 );
-						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.productId_347 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.TransitionFromNotFiltredToMoneyIssueExt );
+						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.TransitionFromNotFiltredToMoneyIssue );
 						break;
 
 					case FastKeys.DeletePositionAll:
-						extDescription = CashDeskGlobalsStings.GetString ( (int) CashDeskGlobalsStings.KeysStrings.extProductId_349 );
-						description = CashDeskGlobalsStings.GetString ( (int) CashDeskGlobalsStings.KeysStrings.productId_349 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int) CashDeskGlobalsStings.KeysStrings.DeletePositionAllExt );
+						description = CashDeskGlobalsStings.GetString ( (int) CashDeskGlobalsStings.KeysStrings.DeletePositionAll );
 						break;
 
 					case FastKeys.ClearAssemblySemisalebyFastKeyDelete:
-						extDescription = CashDeskGlobalsStings.GetString ( (int) CashDeskGlobalsStings.KeysStrings.extProductId_350 );
-						description = CashDeskGlobalsStings.GetString ( (int) CashDeskGlobalsStings.KeysStrings.productId_350 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int) CashDeskGlobalsStings.KeysStrings.ClearAssemblySemisalebyFastKeyDeleteExt );
+						description = CashDeskGlobalsStings.GetString ( (int) CashDeskGlobalsStings.KeysStrings.ClearAssemblySemisalebyFastKeyDelete );
 						break;
 
 					case FastKeys.RefreshGoodsKinds:
-						extDescription = CashDeskGlobalsStings.GetString ( (int) CashDeskGlobalsStings.KeysStrings.extProductId_351 );
-						description = CashDeskGlobalsStings.GetString ( (int) CashDeskGlobalsStings.KeysStrings.productId_351 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int) CashDeskGlobalsStings.KeysStrings.RefreshGoodsKindsExt );
+						description = CashDeskGlobalsStings.GetString ( (int) CashDeskGlobalsStings.KeysStrings.RefreshGoodsKinds );
 						break;
 
 					case FastKeys.RefreshGoodsKindsLike:
-						extDescription = CashDeskGlobalsStings.GetString ( (int) CashDeskGlobalsStings.KeysStrings.extProductId_352 );
-						description = CashDeskGlobalsStings.GetString ( (int) CashDeskGlobalsStings.KeysStrings.productId_352 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int) CashDeskGlobalsStings.KeysStrings.RefreshGoodsKindsLikeExt );
+						description = CashDeskGlobalsStings.GetString ( (int) CashDeskGlobalsStings.KeysStrings.RefreshGoodsKindsLike );
 						break;
 
 					case FastKeys.CancelSetMarkingOfGood:
-						extDescription = CashDeskGlobalsStings.GetString ( (int) CashDeskGlobalsStings.KeysStrings.extProductId_353 );
-						description = CashDeskGlobalsStings.GetString ( (int) CashDeskGlobalsStings.KeysStrings.productId_353 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int) CashDeskGlobalsStings.KeysStrings.CancelSetMarkingOfGoodExt );
+						description = CashDeskGlobalsStings.GetString ( (int) CashDeskGlobalsStings.KeysStrings.CancelSetMarkingOfGood );
 						break;
 
 					case FastKeys.RefreshRangesOperationOfGood:
-						extDescription = CashDeskGlobalsStings.GetString ( (int) CashDeskGlobalsStings.KeysStrings.extProductId_354 );
-						description = CashDeskGlobalsStings.GetString ( (int) CashDeskGlobalsStings.KeysStrings.productId_354 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int) CashDeskGlobalsStings.KeysStrings.RefreshRangesOperationOfGoodExt );
+						description = CashDeskGlobalsStings.GetString ( (int) CashDeskGlobalsStings.KeysStrings.RefreshRangesOperationOfGood );
 						break;
 
 					case FastKeys.RefreshOperationsKinds:
-						extDescription = CashDeskGlobalsStings.GetString ( (int) CashDeskGlobalsStings.KeysStrings.extProductId_355 );
-						description = CashDeskGlobalsStings.GetString ( (int) CashDeskGlobalsStings.KeysStrings.productId_355 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int) CashDeskGlobalsStings.KeysStrings.RefreshOperationsKindsExt );
+						description = CashDeskGlobalsStings.GetString ( (int) CashDeskGlobalsStings.KeysStrings.RefreshOperationsKinds );
 						break;
 
 					case FastKeys.DisplayGoodInformationInWeb:
-						extDescription = CashDeskGlobalsStings.GetString ( (int) CashDeskGlobalsStings.KeysStrings.extProductId_356 );
-						description = CashDeskGlobalsStings.GetString ( (int) CashDeskGlobalsStings.KeysStrings.productId_356 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int) CashDeskGlobalsStings.KeysStrings.DisplayGoodInformationInWebExt );
+						description = CashDeskGlobalsStings.GetString ( (int) CashDeskGlobalsStings.KeysStrings.DisplayGoodInformationInWeb );
 						break;
 
 					case FastKeys.CancelCumulativeCoupon:
-						extDescription = CashDeskGlobalsStings.GetString ( (int) CashDeskGlobalsStings.KeysStrings.extProductId_357 );
-						description = CashDeskGlobalsStings.GetString ( (int) CashDeskGlobalsStings.KeysStrings.productId_357 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int) CashDeskGlobalsStings.KeysStrings.CancelCumulativeCouponExt );
+						description = CashDeskGlobalsStings.GetString ( (int) CashDeskGlobalsStings.KeysStrings.CancelCumulativeCoupon );
 						break;
 
 					case FastKeys.CancelExchangeProduct:
-						extDescription = CashDeskGlobalsStings.GetString ( (int) CashDeskGlobalsStings.KeysStrings.extProductId_358 );
-						description = CashDeskGlobalsStings.GetString ( (int) CashDeskGlobalsStings.KeysStrings.productId_358 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int) CashDeskGlobalsStings.KeysStrings.CancelExchangeProductExt );
+						description = CashDeskGlobalsStings.GetString ( (int) CashDeskGlobalsStings.KeysStrings.CancelExchangeProduct );
 						break;
 
 					case FastKeys.SwitchCheckbox:
-						extDescription = CashDeskGlobalsStings.GetString ( (int) CashDeskGlobalsStings.KeysStrings.extProductId_359 );
-						description = CashDeskGlobalsStings.GetString ( (int) CashDeskGlobalsStings.KeysStrings.productId_359 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int) CashDeskGlobalsStings.KeysStrings.SwitchCheckboxExt );
+						description = CashDeskGlobalsStings.GetString ( (int) CashDeskGlobalsStings.KeysStrings.SwitchCheckbox );
 						break;
 
 					case FastKeys.CancelChequeWhenViewing:
-						extDescription = CashDeskGlobalsStings.GetString ( (int) CashDeskGlobalsStings.KeysStrings.extProductId_360 );
-						description = CashDeskGlobalsStings.GetString ( (int) CashDeskGlobalsStings.KeysStrings.productId_360 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int) CashDeskGlobalsStings.KeysStrings.CancelChequeWhenViewingExt );
+						description = CashDeskGlobalsStings.GetString ( (int) CashDeskGlobalsStings.KeysStrings.CancelChequeWhenViewing );
 						break;
 					
 					case FastKeys.RunHelpDispatcher:
-						extDescription = CashDeskGlobalsStings.GetString ( (int) CashDeskGlobalsStings.KeysStrings.extProductId_361 );
-						description = CashDeskGlobalsStings.GetString ( (int) CashDeskGlobalsStings.KeysStrings.productId_361 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int) CashDeskGlobalsStings.KeysStrings.RunHelpDispatcherExt );
+						description = CashDeskGlobalsStings.GetString ( (int) CashDeskGlobalsStings.KeysStrings.RunHelpDispatcher );
 						break;
 
 					case FastKeys.EndActionForDeletePositionInViewingCheque:
-						extDescription = CashDeskGlobalsStings.GetString ( (int) CashDeskGlobalsStings.KeysStrings.extProductId_362 );
-						description = CashDeskGlobalsStings.GetString ( (int) CashDeskGlobalsStings.KeysStrings.productId_362 );
+						extDescription = CashDeskGlobalsStings.GetString ( (int) CashDeskGlobalsStings.KeysStrings.EndActionForDeletePositionInViewingChequeExt );
+						description = CashDeskGlobalsStings.GetString ( (int) CashDeskGlobalsStings.KeysStrings.EndActionForDeletePositionInViewingCheque );
 						break;
 
 					case FastKeys.RunEditorArchitecturePos:
-						extDescription = CashDeskGlobalsStings.GetString( (int) CashDeskGlobalsStings.KeysStrings.extProductId_363 );
-						description = CashDeskGlobalsStings.GetString( (int) CashDeskGlobalsStings.KeysStrings.productId_363 );
+						extDescription = CashDeskGlobalsStings.GetString( (int) CashDeskGlobalsStings.KeysStrings.RunEditorArchitecturePosExt );
+						description = CashDeskGlobalsStings.GetString( (int) CashDeskGlobalsStings.KeysStrings.RunEditorArchitecturePos );
 						break;
 
 					case FastKeys.AddItemFindedByBarcode:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_364 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_364 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.AddItemFindedByBarcodeExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.AddItemFindedByBarcode );
 						break;
 						
 					case FastKeys.AddChequeFindedByBarcode:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_365 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_365 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.AddChequeFindedByBarcodeExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.AddChequeFindedByBarcode );
 						break;
 						
 					case FastKeys.IfHaveSaleAllNegativePosition:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_366 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_366 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.IfHaveSaleAllNegativePositionExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.IfHaveSaleAllNegativePosition );
 						break;
 
 					case FastKeys.CreateUSO:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_367 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_367 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.CreateUSOExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.CreateUSO );
 						break;
 
 					case FastKeys.EndActionEventTurnPackMoreByQuantity:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_368 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_368 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.EndActionEventTurnPackMoreByQuantityExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.EndActionEventTurnPackMoreByQuantity );
 						break;
 
 					case FastKeys.LockFunctionPackChange:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_369 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_369 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.LockFunctionPackChangeExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.LockFunctionPackChange );
 						break;
 
 					case FastKeys.RetrunToNewCheque:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_370 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_370 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.RetrunToNewChequeExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.RetrunToNewCheque );
 						break;
 
 					case FastKeys.GoodsListSearch:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_371 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_371 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.GoodsListSearchExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.GoodsListSearch );
 						break;
 
 					case FastKeys.GetQuantityFractionalByMinTo:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_372 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_372 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.GetQuantityFractionalByMinToExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.GetQuantityFractionalByMinTo );
 						break;
 
 					case FastKeys.UpGroupOfReports:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_373 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_373 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.UpGroupOfReportsExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.UpGroupOfReports );
 						break;
 
 					case FastKeys.DownGroupOfReports:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_374 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_374 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.DownGroupOfReportsExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.DownGroupOfReports );
 						break;
 
 					case FastKeys.BackGroupOfReports:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_375 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_375 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.BackGroupOfReportsExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.BackGroupOfReports );
 						break;
 
 					case FastKeys.ForwardGroupOfReports:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_376 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_376 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ForwardGroupOfReportsExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ForwardGroupOfReports );
 						break;
 
 					case FastKeys.UpPosReports:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_377 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_377 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.UpPosReportsExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.UpPosReports );
 						break;
 
 					case FastKeys.DownPosReports:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_378 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_378 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.DownPosReportsExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.DownPosReports );
 						break;
 
 					case FastKeys.BackPosReports:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_379 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_379 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.BackPosReportsExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.BackPosReports );
 						break;
 
 					case FastKeys.ForwardPosReports:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_380 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_380 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ForwardPosReportsExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ForwardPosReports );
 						break;
 
 					case FastKeys.UpSoldPositionReports:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_381 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_381 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.UpSoldPositionReportsExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.UpSoldPositionReports );
 						break;
 
 					case FastKeys.DownSoldPositionReports:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_382 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_382 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.DownSoldPositionReportsExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.DownSoldPositionReports );
 						break;
 
 					case FastKeys.BackSoldPositionReports:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_383 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_383 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.BackSoldPositionReportsExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.BackSoldPositionReports );
 						break;
 
 					case FastKeys.ForwardSoldPositionReports:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_384 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_384 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ForwardSoldPositionReportsExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ForwardSoldPositionReports );
 						break;
 
 					case FastKeys.ShowManualInputInterval:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_385 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_385 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ShowManualInputIntervalExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ShowManualInputInterval );
 						break;
 
 					case FastKeys.ShowAutoInputInterval:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_386 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_386 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ShowAutoInputIntervalExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ShowAutoInputInterval );
 						break;
 
 					case FastKeys.RefreshPackListForNormlOrDownFirst:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_387 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_387 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.RefreshPackListForNormlOrDownFirstExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.RefreshPackListForNormlOrDownFirst );
 						break;
 
 					case FastKeys.Payout:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_388 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_388 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.PayoutExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.Payout );
 						break;
 
 					case FastKeys.SilentProlongTime:
-						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.extProductId_389 );
-						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.productId_389 );
+						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.SilentProlongTimeExt );
+						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.SilentProlongTime );
 						break;
 
 					// The payout-window cases from here on assign fixed Russian literals instead
