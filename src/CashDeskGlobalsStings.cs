@@ -13,10 +13,10 @@ namespace QuaneRen.MP2003.CashDesk.Globals
 
         static CashDeskGlobalsStings()
         {
-            String className = "QuaneRen.MP2003.CashDesk.Globals.CashDeskStrings";
+            String baseName = "QuaneRen.MP2003.CashDesk.Globals.CashDeskStrings";
             // The base name must match the embedded resource's full name, or every lookup throws
             // MissingManifestResourceException.
-            LocRM = new ResourceManager(className,
+            LocRM = new ResourceManager(baseName,
                 Assembly.GetExecutingAssembly());
         }
         /// <summary>

@@ -106,12 +106,12 @@ namespace QuaneRen.MP2003.CashDesk.Globals
 			get
 			{
 				ArrayList pList = new ArrayList();
-				foreach (CashProfileDataSet.LOCALCASHPROFILERow currentProfileNames in profileData.LOCALCASHPROFILE)
+				foreach (CashProfileDataSet.LOCALCASHPROFILERow profileRow in profileData.LOCALCASHPROFILE)
 				{
 					// Rows deleted but not yet saved are skipped.
-					if (currentProfileNames.RowState != DataRowState.Deleted)
+					if (profileRow.RowState != DataRowState.Deleted)
 					{
-						pList.Add(new ProfileNameId(currentProfileNames.LOCALCASHPROFILENAME, currentProfileNames.LOCALCASHPROFILEID));
+						pList.Add(new ProfileNameId(profileRow.LOCALCASHPROFILENAME, profileRow.LOCALCASHPROFILEID));
 					}
 				}
 				return (ProfileNameId[])pList.ToArray(typeof(ProfileNameId));

@@ -20,10 +20,10 @@ namespace QuaneRen.MP2003.CashDesk.Globals.Forms
             if(FileSettings.SettingsPath!="")
                 Thread.CurrentThread.CurrentUICulture=new System.Globalization.CultureInfo(FileSettings.GetString(Const.FileSetting.Culture,""));
 
-            string locAssemb = "QuaneRen.MP2003.CashDesk.CashDeskStrings";
+            string baseName = "QuaneRen.MP2003.CashDesk.CashDeskStrings";
             // Strings are loaded from the assembly that called this constructor, so the resource
             // must live there.
-            LocRM =	new ResourceManager(locAssemb, System.Reflection.Assembly.GetCallingAssembly());
+            LocRM =	new ResourceManager(baseName, System.Reflection.Assembly.GetCallingAssembly());
 		}
 		
 		protected string GetString(int msg)
