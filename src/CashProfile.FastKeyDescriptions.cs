@@ -113,9 +113,6 @@ namespace QuaneRen.MP2003.CashDesk.Globals
 					extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.DeletePositionExt );
 						break;
 						
-					// The numbers here are not in case order. IncreaseQuantity uses 16 and
-					// DecreaseQuantity uses 15. The fractional pair below uses 17, 19 and 18. The
-					// pairs are matched to actions by hand, not by position.
 					case FastKeys.IncreaseQuantity:
 					description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.IncreaseQuantity );
 					extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.IncreaseQuantityExt );
@@ -319,8 +316,6 @@ namespace QuaneRen.MP2003.CashDesk.Globals
 						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ProductPush );
 						break;
 
-					// ProductPush1 and ProductPush2 use 547 and 548, not the next numbers after
-					// ProductPush's 54.
 					case FastKeys.ProductPush1:
 						extDescription = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ProductPush1Ext );
 						description = CashDeskGlobalsStings.GetString( (int)CashDeskGlobalsStings.KeysStrings.ProductPush1 );
@@ -1182,7 +1177,6 @@ namespace QuaneRen.MP2003.CashDesk.Globals
 						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.ClearClientCard );
 						break;
 
-					// The number 225 is skipped here. ShowChequeBigWindow uses 226.
 					case FastKeys.ShowChequeBigWindow:
 						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.ShowChequeBigWindowExt );
 						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.ShowChequeBigWindow );
@@ -1203,7 +1197,6 @@ namespace QuaneRen.MP2003.CashDesk.Globals
 						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.BlockMouse );
 						break;
 
-					// RemoteHelp uses 232, so 230 and 231 have no case in this switch.
 					case FastKeys.RemoteHelp:
 						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.RemoteHelpExt );
 						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.RemoteHelp );
@@ -1214,7 +1207,6 @@ namespace QuaneRen.MP2003.CashDesk.Globals
 						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.CopyFastProduct1 );
 						break;
 
-					// The numbers jump from 233 to 253 here.
 					case FastKeys.Show456FastKeys:
 						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.Show456FastKeysExt );
 						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.Show456FastKeys );
@@ -1230,7 +1222,6 @@ namespace QuaneRen.MP2003.CashDesk.Globals
 						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.UpQuantityGift );
 						break;
 
-					// The numbers jump from 255 to 271 here.
 					case FastKeys.EndCheckChequeRing:
 						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.EndCheckChequeRingExt );
 						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.EndCheckChequeRing );
@@ -1266,9 +1257,6 @@ namespace QuaneRen.MP2003.CashDesk.Globals
 						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.EndActionEventBarcodeReidentify );
 						break;
 
-					// The CashDeskButton cases skip 3 and 4. The numbers skip 290 and 291 to
-					// match, and 299 is skipped between buttons 11 and 12 because that id is used
-					// above by PaymentByPaymentType.
 					case FastKeys.CashDeskButton1:
 						extDescription = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.CashDeskButton1Ext );
 						description = CashDeskGlobalsStings.GetString ( (int)CashDeskGlobalsStings.KeysStrings.CashDeskButton1 );
